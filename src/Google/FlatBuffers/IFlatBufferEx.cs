@@ -1,0 +1,10 @@
+namespace Google.FlatBuffers;
+
+/// <summary>
+/// ProtocolType gives the numeric code for a message. Serialize returns the encoded bytes.
+/// </summary>
+public interface IFlatBufferEx
+{
+    int ProtocolType { get; }
+    byte[] Serialize();
+}

@@ -1,0 +1,16 @@
+namespace Pribetro.Model.EnumValue {
+    /// <summary>
+    /// Zero is None, which is also the default for an unset field.
+    /// </summary>
+    [Newtonsoft.Json.JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
+    public enum DeathPenalty: int {
+    [System.Runtime.Serialization.EnumMember(Value = "NONE")]
+        None = 0,
+
+    [System.Runtime.Serialization.EnumMember(Value = "DROP")]
+        Drop = 1,
+
+    [System.Runtime.Serialization.EnumMember(Value = "DESTROY")]
+        Destroy = 2,
+    }
+}

@@ -1,0 +1,437 @@
+using global::System;
+using global::System.Collections.Generic;
+using global::System.Linq;
+
+#nullable enable
+#pragma warning disable CS1591
+
+namespace fb.protocol._internal.request
+{
+	/// <summary>
+	/// Shutdown carries no fields, so its serialized form is only an empty table and the
+	/// ProtocolType code is what tells it apart.
+	/// </summary>
+	public class Shutdown : Google.FlatBuffers.IFlatBufferEx
+	{
+		/// <summary>
+		/// Each request type returns its own fixed code, and no two types in this file share one.
+		/// Values 2, 4, 5 and others in between are not used by any type here.
+		/// </summary>
+		public int ProtocolType => 0;
+
+		public Shutdown() { }
+		/// <summary>
+		/// There are no fields to read, so the raw table is accepted and ignored.
+		/// </summary>
+		public Shutdown(fb.protocol._internal.request.raw.Shutdown raw)
+		{
+		}
+		/// <summary>
+		/// GetRootAs reads the root table offset from the start of the buffer, so the array must
+		/// begin with a finished FlatBuffer of this type, with no length or type prefix in front.
+		/// </summary>
+		public Shutdown(byte[] bytes) : this(fb.protocol._internal.request.raw.Shutdown.GetRootAsShutdown(new Google.FlatBuffers.ByteBuffer(bytes))) { }
+
+		public byte[] Serialize()
+		{
+			// The initial capacity of 1 is only a starting size. The builder grows its buffer as
+			// fields are added, so no size estimate is needed.
+			var builder = new Google.FlatBuffers.FlatBufferBuilder(1);
+			var offset = FlatBufferBuilderEx.Build(builder, this);
+			// Finish writes the root offset. It must come before SizedByteArray, or the returned
+			// bytes have no root for GetRootAs to find.
+			builder.Finish(offset.Value);
+			// This returns only the used part of the builder's buffer, so the array length equals
+			// the message size.
+			return builder.SizedByteArray();
+		}
+
+		public static Shutdown Deserialize(byte[] bytes)
+		{
+			return new Shutdown(bytes);
+		}
+	}
+
+	public class Login : Google.FlatBuffers.IFlatBufferEx
+	{
+		public int ProtocolType => 1;
+		public uint Uid { get; set; }
+		public string Name { get; set; } = String.Empty;
+		public byte Host { get; set; }
+
+		public Login() { }
+		public Login(fb.protocol._internal.request.raw.Login raw)
+		{
+			Uid = raw.Uid;
+			// FlatBuffers returns null for a string field that is absent, so Name can become null
+			// here even though it defaults to String.Empty.
+			Name = raw.Name;
+			Host = raw.Host;
+		}
+		public Login(byte[] bytes) : this(fb.protocol._internal.request.raw.Login.GetRootAsLogin(new Google.FlatBuffers.ByteBuffer(bytes))) { }
+
+		public byte[] Serialize()
+		{
+			var builder = new Google.FlatBuffers.FlatBufferBuilder(1);
+			var offset = FlatBufferBuilderEx.Build(builder, this);
+			builder.Finish(offset.Value);
+			return builder.SizedByteArray();
+		}
+
+		public static Login Deserialize(byte[] bytes)
+		{
+			return new Login(bytes);
+		}
+	}
+
+	public class Transfer : Google.FlatBuffers.IFlatBufferEx
+	{
+		public int ProtocolType => 3;
+		public Service Service { get; set; }
+		public byte Id { get; set; }
+		public String Name { get; set; }
+		public bool ForceShutdown { get; set; }
+
+		public Transfer() { }
+		public Transfer(fb.protocol._internal.request.raw.Transfer raw)
+		{
+			// An enum cast does not check range, so an unknown value from the wire is kept as is
+			// rather than rejected.
+			this.Service = (Service)raw.Service;
+			this.Id = raw.Id;
+			this.Name = raw.Name;
+			this.ForceShutdown = raw.ForceShutdown;
+		}
+		public Transfer(byte[] bytes) : this(fb.protocol._internal.request.raw.Transfer.GetRootAsTransfer(new Google.FlatBuffers.ByteBuffer(bytes))) { }
+
+		public byte[] Serialize()
+		{
+			var builder = new Google.FlatBuffers.FlatBufferBuilder(1);
+			var offset = FlatBufferBuilderEx.Build(builder, this);
+			builder.Finish(offset.Value);
+			return builder.SizedByteArray();
+		}
+
+		public static Transfer Deserialize(byte[] bytes)
+		{
+			return new Transfer(bytes);
+		}
+	}
+
+	public class Account : Google.FlatBuffers.IFlatBufferEx
+	{
+		public int ProtocolType => 6;
+		public uint Uid { get; set; }
+
+		public Account() { }
+		public Account(fb.protocol._internal.request.raw.Account raw)
+		{
+			Uid = raw.Uid;
+		}
+		public Account(byte[] bytes) : this(fb.protocol._internal.request.raw.Account.GetRootAsAccount(new Google.FlatBuffers.ByteBuffer(bytes))) { }
+
+		public byte[] Serialize()
+		{
+			var builder = new Google.FlatBuffers.FlatBufferBuilder(1);
+			var offset = FlatBufferBuilderEx.Build(builder, this);
+			builder.Finish(offset.Value);
+			return builder.SizedByteArray();
+		}
+
+		public static Account Deserialize(byte[] bytes)
+		{
+			return new Account(bytes);
+		}
+	}
+
+	public class Init : Google.FlatBuffers.IFlatBufferEx
+	{
+		public int ProtocolType => 10;
+		public uint Uid { get; set; }
+
+		public Init() { }
+		public Init(fb.protocol._internal.request.raw.Init raw)
+		{
+			Uid = raw.Uid;
+		}
+		public Init(byte[] bytes) : this(fb.protocol._internal.request.raw.Init.GetRootAsInit(new Google.FlatBuffers.ByteBuffer(bytes))) { }
+
+		public byte[] Serialize()
+		{
+			var builder = new Google.FlatBuffers.FlatBufferBuilder(1);
+			var offset = FlatBufferBuilderEx.Build(builder, this);
+			builder.Finish(offset.Value);
+			return builder.SizedByteArray();
+		}
+
+		public static Init Deserialize(byte[] bytes)
+		{
+			return new Init(bytes);
+		}
+	}
+
+	public class Save : Google.FlatBuffers.IFlatBufferEx
+	{
+		public int ProtocolType => 13;
+		public _internal.Character Character { get; set; } = new _internal.Character();
+		public List<_internal.Item> Items { get; set; } = new List<_internal.Item>();
+		public List<_internal.Spell> Spells { get; set; } = new List<_internal.Spell>();
+		public List<_internal.Trace> Traces { get; set; } = new List<_internal.Trace>();
+
+		public Save() { }
+		public Save(fb.protocol._internal.request.raw.Save raw)
+		{
+			// Character is a nullable table reference. If the field is absent, .Value throws
+			// InvalidOperationException, so a Save without a character cannot be read.
+			this.Character = new fb.protocol._internal.Character(raw.Character.Value);
+			// Every element is converted now because ToList runs the query at once. An empty or
+			// absent vector has length 0 and gives an empty list, not null. An absent element
+			// makes .Value throw.
+			this.Items = Enumerable.Range(0, raw.ItemsLength).Select(i => raw.Items(i)).Select(x => new fb.protocol._internal.Item(x.Value)).ToList();
+			// Same conversion as Items. The order of spells follows the vector order in the
+			// buffer.
+			this.Spells = Enumerable.Range(0, raw.SpellsLength).Select(i => raw.Spells(i)).Select(x => new fb.protocol._internal.Spell(x.Value)).ToList();
+			// Same conversion as Items. The order of traces follows the vector order in the
+			// buffer.
+			this.Traces = Enumerable.Range(0, raw.TracesLength).Select(i => raw.Traces(i)).Select(x => new fb.protocol._internal.Trace(x.Value)).ToList();
+		}
+		public Save(byte[] bytes) : this(fb.protocol._internal.request.raw.Save.GetRootAsSave(new Google.FlatBuffers.ByteBuffer(bytes))) { }
+
+		public byte[] Serialize()
+		{
+			var builder = new Google.FlatBuffers.FlatBufferBuilder(1);
+			var offset = FlatBufferBuilderEx.Build(builder, this);
+			builder.Finish(offset.Value);
+			return builder.SizedByteArray();
+		}
+
+		public static Save Deserialize(byte[] bytes)
+		{
+			return new Save(bytes);
+		}
+	}
+
+	public class WriteMail : Google.FlatBuffers.IFlatBufferEx
+	{
+		public int ProtocolType => 16;
+		public uint Sender { get; set; }
+		public uint Host { get; set; }
+		public string User { get; set; } = String.Empty;
+		public string Title { get; set; } = String.Empty;
+		public string Contents { get; set; } = String.Empty;
+
+		public WriteMail() { }
+		public WriteMail(fb.protocol._internal.request.raw.WriteMail raw)
+		{
+			Sender = raw.Sender;
+			// User, Title and Contents can each become null when the field is absent, as with any
+			// FlatBuffers string.
+			User = raw.User;
+			Title = raw.Title;
+			Contents = raw.Contents;
+			Host = raw.Host;
+		}
+		public WriteMail(byte[] bytes) : this(fb.protocol._internal.request.raw.WriteMail.GetRootAsWriteMail(new Google.FlatBuffers.ByteBuffer(bytes))) { }
+
+		public byte[] Serialize()
+		{
+			var builder = new Google.FlatBuffers.FlatBufferBuilder(1);
+			var offset = FlatBufferBuilderEx.Build(builder, this);
+			builder.Finish(offset.Value);
+			return builder.SizedByteArray();
+		}
+
+		public static WriteMail Deserialize(byte[] bytes)
+		{
+			return new WriteMail(bytes);
+		}
+	}
+
+	public class DeleteMail : Google.FlatBuffers.IFlatBufferEx
+	{
+		public int ProtocolType => 17;
+		public uint User { get; set; }
+		/// <summary>
+		/// Id is a ushort, so mail ids are limited to the range 0 to 65535.
+		/// </summary>
+		public ushort Id { get; set; }
+
+		public DeleteMail() { }
+		public DeleteMail(fb.protocol._internal.request.raw.DeleteMail raw)
+		{
+			User = raw.User;
+			Id = raw.Id;
+		}
+		public DeleteMail(byte[] bytes) : this(fb.protocol._internal.request.raw.DeleteMail.GetRootAsDeleteMail(new Google.FlatBuffers.ByteBuffer(bytes))) { }
+
+		public byte[] Serialize()
+		{
+			var builder = new Google.FlatBuffers.FlatBufferBuilder(1);
+			var offset = FlatBufferBuilderEx.Build(builder, this);
+			builder.Finish(offset.Value);
+			return builder.SizedByteArray();
+		}
+
+		public static DeleteMail Deserialize(byte[] bytes)
+		{
+			return new DeleteMail(bytes);
+		}
+	}
+
+	public class SetOption : Google.FlatBuffers.IFlatBufferEx
+	{
+		public int ProtocolType => 18;
+		public uint User { get; set; }
+		public byte Type { get; set; }
+		public bool Enabled { get; set; }
+
+		public SetOption() { }
+		public SetOption(fb.protocol._internal.request.raw.SetOption raw)
+		{
+			User = raw.User;
+			Type = raw.Type;
+			Enabled = raw.Enabled;
+		}
+		public SetOption(byte[] bytes) : this(fb.protocol._internal.request.raw.SetOption.GetRootAsSetOption(new Google.FlatBuffers.ByteBuffer(bytes))) { }
+
+		public byte[] Serialize()
+		{
+			var builder = new Google.FlatBuffers.FlatBufferBuilder(1);
+			var offset = FlatBufferBuilderEx.Build(builder, this);
+			builder.Finish(offset.Value);
+			return builder.SizedByteArray();
+		}
+
+		public static SetOption Deserialize(byte[] bytes)
+		{
+			return new SetOption(bytes);
+		}
+	}
+
+	public class BroadcastGroup : Google.FlatBuffers.IFlatBufferEx
+	{
+		public int ProtocolType => 20;
+		public uint Host { get; set; }
+		public uint Group { get; set; }
+		public byte Type { get; set; }
+		public String Message { get; set; } = String.Empty;
+
+		public BroadcastGroup() { }
+		public BroadcastGroup(fb.protocol._internal.request.raw.BroadcastGroup raw)
+		{
+			Host = raw.Host;
+			Group = raw.Group;
+			// Message can be null when absent, despite its String.Empty default.
+			Message = raw.Message;
+			Type = raw.Type;
+		}
+		public BroadcastGroup(byte[] bytes) : this(fb.protocol._internal.request.raw.BroadcastGroup.GetRootAsBroadcastGroup(new Google.FlatBuffers.ByteBuffer(bytes))) { }
+
+		public byte[] Serialize()
+		{
+			var builder = new Google.FlatBuffers.FlatBufferBuilder(1);
+			var offset = FlatBufferBuilderEx.Build(builder, this);
+			builder.Finish(offset.Value);
+			return builder.SizedByteArray();
+		}
+
+		public static BroadcastGroup Deserialize(byte[] bytes)
+		{
+			return new BroadcastGroup(bytes);
+		}
+	}
+
+	public class DestroyClan : Google.FlatBuffers.IFlatBufferEx
+	{
+		public int ProtocolType => 23;
+		public uint Master { get; set; }
+
+		public DestroyClan() { }
+		public DestroyClan(fb.protocol._internal.request.raw.DestroyClan raw)
+		{
+			Master = raw.Master;
+		}
+		public DestroyClan(byte[] bytes) : this(fb.protocol._internal.request.raw.DestroyClan.GetRootAsDestroyClan(new Google.FlatBuffers.ByteBuffer(bytes))) { }
+
+		public byte[] Serialize()
+		{
+			var builder = new Google.FlatBuffers.FlatBufferBuilder(1);
+			var offset = FlatBufferBuilderEx.Build(builder, this);
+			builder.Finish(offset.Value);
+			return builder.SizedByteArray();
+		}
+
+		public static DestroyClan Deserialize(byte[] bytes)
+		{
+			return new DestroyClan(bytes);
+		}
+	}
+
+	public class JoinClan : Google.FlatBuffers.IFlatBufferEx
+	{
+		public int ProtocolType => 24;
+		public uint Host { get; set; }
+		public uint Clan { get; set; }
+		public uint Uid { get; set; }
+
+		public JoinClan() { }
+		public JoinClan(fb.protocol._internal.request.raw.JoinClan raw)
+		{
+			this.Host = raw.Host;
+			this.Clan = raw.Clan;
+			this.Uid = raw.Uid;
+		}
+		public JoinClan(byte[] bytes) : this(fb.protocol._internal.request.raw.JoinClan.GetRootAsJoinClan(new Google.FlatBuffers.ByteBuffer(bytes))) { }
+
+		public byte[] Serialize()
+		{
+			var builder = new Google.FlatBuffers.FlatBufferBuilder(1);
+			var offset = FlatBufferBuilderEx.Build(builder, this);
+			builder.Finish(offset.Value);
+			return builder.SizedByteArray();
+		}
+
+		public static JoinClan Deserialize(byte[] bytes)
+		{
+			return new JoinClan(bytes);
+		}
+	}
+
+	public class LeaveClan : Google.FlatBuffers.IFlatBufferEx
+	{
+		public int ProtocolType => 25;
+		public uint Host { get; set; }
+		public uint Clan { get; set; }
+		public string Name { get; set; } = String.Empty;
+		/// <summary>
+		/// Kick is a plain flag. When it is absent from the buffer it reads as false, so a leave is
+		/// treated as voluntary unless it is set.
+		/// </summary>
+		public bool Kick { get; set; }
+
+		public LeaveClan() { }
+		public LeaveClan(fb.protocol._internal.request.raw.LeaveClan raw)
+		{
+			Host = raw.Host;
+			this.Clan = raw.Clan;
+			// Name can be null when absent, despite its String.Empty default.
+			Name = raw.Name;
+			Kick = raw.Kick;
+		}
+		public LeaveClan(byte[] bytes) : this(fb.protocol._internal.request.raw.LeaveClan.GetRootAsLeaveClan(new Google.FlatBuffers.ByteBuffer(bytes))) { }
+
+		public byte[] Serialize()
+		{
+			var builder = new Google.FlatBuffers.FlatBufferBuilder(1);
+			var offset = FlatBufferBuilderEx.Build(builder, this);
+			builder.Finish(offset.Value);
+			return builder.SizedByteArray();
+		}
+
+		public static LeaveClan Deserialize(byte[] bytes)
+		{
+			return new LeaveClan(bytes);
+		}
+	}
+
+}
