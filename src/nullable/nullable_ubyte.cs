@@ -15,7 +15,7 @@ public struct nullable_ubyte : IFlatbufferObject
   /// <summary>
   /// References a version-stamped constant, so a mismatched FlatBuffers runtime fails to compile.
   /// </summary>
-  public static void ValidateVersion() { FlatBufferConstants.FLATBUFFERS_24_3_25(); }
+  public static void ValidateVersion() { FlatBufferConstants.FLATBUFFERS_25_2_10(); }
   public static nullable_ubyte GetRootAsnullable_ubyte(ByteBuffer _bb) { return GetRootAsnullable_ubyte(_bb, new nullable_ubyte()); }
   /// <summary>
   /// The int at the buffer's current position is the root table's offset relative to that position.

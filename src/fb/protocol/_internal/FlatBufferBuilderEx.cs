@@ -1260,9 +1260,10 @@ namespace fb.protocol._internal
             var offsets = value.ConvertAll(x => builder.Build(x).Value);
             // Each element is a 4-byte offset, there are value.Count of them, and the vector is
             // aligned to 4 bytes. For example, 3 names take 12 bytes of offsets plus the 4-byte
-            // length prefix. Between this call and EndVector, only AddOffset may be used.
+            // length prefix. Between this call and EndVector, only AddOffset may be used. The
+            // builder writes back to front, so the offsets go in last first to keep list order.
             builder.StartVector(4, value.Count, 4);
-            foreach (var offset in offsets)
+            foreach (var offset in Enumerable.Reverse(offsets))
             {
                 builder.AddOffset(offset);
             }

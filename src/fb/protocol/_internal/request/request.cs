@@ -434,4 +434,390 @@ namespace fb.protocol._internal.request
 		}
 	}
 
+	public class Logout : Google.FlatBuffers.IFlatBufferEx
+	{
+		public int ProtocolType => 2;
+		public string Name { get; set; } = String.Empty;
+
+		public Logout() { }
+		public Logout(fb.protocol._internal.request.raw.Logout raw)
+		{
+			Name = raw.Name;
+		}
+		public Logout(byte[] bytes) : this(fb.protocol._internal.request.raw.Logout.GetRootAsLogout(new Google.FlatBuffers.ByteBuffer(bytes))) { }
+
+		public byte[] Serialize()
+		{
+			var builder = new Google.FlatBuffers.FlatBufferBuilder(1);
+			var offset = FlatBufferBuilderEx.Build(builder, this);
+			builder.Finish(offset.Value);
+			return builder.SizedByteArray();
+		}
+
+		public static Logout Deserialize(byte[] bytes)
+		{
+			return new Logout(bytes);
+		}
+	}
+
+	public class Whisper : Google.FlatBuffers.IFlatBufferEx
+	{
+		public int ProtocolType => 4;
+		public string From { get; set; } = String.Empty;
+		public string To { get; set; } = String.Empty;
+		public string Message { get; set; } = String.Empty;
+
+		public Whisper() { }
+		public Whisper(fb.protocol._internal.request.raw.Whisper raw)
+		{
+			From = raw.From;
+			To = raw.To;
+			Message = raw.Message;
+		}
+		public Whisper(byte[] bytes) : this(fb.protocol._internal.request.raw.Whisper.GetRootAsWhisper(new Google.FlatBuffers.ByteBuffer(bytes))) { }
+
+		public byte[] Serialize()
+		{
+			var builder = new Google.FlatBuffers.FlatBufferBuilder(1);
+			var offset = FlatBufferBuilderEx.Build(builder, this);
+			builder.Finish(offset.Value);
+			return builder.SizedByteArray();
+		}
+
+		public static Whisper Deserialize(byte[] bytes)
+		{
+			return new Whisper(bytes);
+		}
+	}
+
+	public class KickOut : Google.FlatBuffers.IFlatBufferEx
+	{
+		public int ProtocolType => 5;
+		public uint Uid { get; set; }
+
+		public KickOut() { }
+		public KickOut(fb.protocol._internal.request.raw.KickOut raw)
+		{
+			Uid = raw.Uid;
+		}
+		public KickOut(byte[] bytes) : this(fb.protocol._internal.request.raw.KickOut.GetRootAsKickOut(new Google.FlatBuffers.ByteBuffer(bytes))) { }
+
+		public byte[] Serialize()
+		{
+			var builder = new Google.FlatBuffers.FlatBufferBuilder(1);
+			var offset = FlatBufferBuilderEx.Build(builder, this);
+			builder.Finish(offset.Value);
+			return builder.SizedByteArray();
+		}
+
+		public static KickOut Deserialize(byte[] bytes)
+		{
+			return new KickOut(bytes);
+		}
+	}
+
+	public class ChangePw : Google.FlatBuffers.IFlatBufferEx
+	{
+		public int ProtocolType => 7;
+		public uint Uid { get; set; }
+		public string Before { get; set; } = String.Empty;
+		public string After { get; set; } = String.Empty;
+		public uint Birthday { get; set; }
+
+		public ChangePw() { }
+		public ChangePw(fb.protocol._internal.request.raw.ChangePw raw)
+		{
+			Uid = raw.Uid;
+			Before = raw.Before;
+			After = raw.After;
+			Birthday = raw.Birthday;
+		}
+		public ChangePw(byte[] bytes) : this(fb.protocol._internal.request.raw.ChangePw.GetRootAsChangePw(new Google.FlatBuffers.ByteBuffer(bytes))) { }
+
+		public byte[] Serialize()
+		{
+			var builder = new Google.FlatBuffers.FlatBufferBuilder(1);
+			var offset = FlatBufferBuilderEx.Build(builder, this);
+			builder.Finish(offset.Value);
+			return builder.SizedByteArray();
+		}
+
+		public static ChangePw Deserialize(byte[] bytes)
+		{
+			return new ChangePw(bytes);
+		}
+	}
+
+	public class InitCharacter : Google.FlatBuffers.IFlatBufferEx
+	{
+		public int ProtocolType => 8;
+		public uint Uid { get; set; }
+		public string Name { get; set; } = String.Empty;
+		public string Pw { get; set; } = String.Empty;
+		public uint Hp { get; set; }
+		public uint Mp { get; set; }
+		public uint Map { get; set; }
+		public ushort X { get; set; }
+		public ushort Y { get; set; }
+		public bool Admin { get; set; }
+
+		public InitCharacter() { }
+		public InitCharacter(fb.protocol._internal.request.raw.InitCharacter raw)
+		{
+			Uid = raw.Uid;
+			Name = raw.Name;
+			Pw = raw.Pw;
+			Hp = raw.Hp;
+			Mp = raw.Mp;
+			Map = raw.Map;
+			X = raw.X;
+			Y = raw.Y;
+			Admin = raw.Admin;
+		}
+		public InitCharacter(byte[] bytes) : this(fb.protocol._internal.request.raw.InitCharacter.GetRootAsInitCharacter(new Google.FlatBuffers.ByteBuffer(bytes))) { }
+
+		public byte[] Serialize()
+		{
+			var builder = new Google.FlatBuffers.FlatBufferBuilder(1);
+			var offset = FlatBufferBuilderEx.Build(builder, this);
+			builder.Finish(offset.Value);
+			return builder.SizedByteArray();
+		}
+
+		public static InitCharacter Deserialize(byte[] bytes)
+		{
+			return new InitCharacter(bytes);
+		}
+	}
+
+	public class Authenticate : Google.FlatBuffers.IFlatBufferEx
+	{
+		public int ProtocolType => 9;
+		public uint Uid { get; set; }
+		public string Pw { get; set; } = String.Empty;
+
+		public Authenticate() { }
+		public Authenticate(fb.protocol._internal.request.raw.Authenticate raw)
+		{
+			Uid = raw.Uid;
+			Pw = raw.Pw;
+		}
+		public Authenticate(byte[] bytes) : this(fb.protocol._internal.request.raw.Authenticate.GetRootAsAuthenticate(new Google.FlatBuffers.ByteBuffer(bytes))) { }
+
+		public byte[] Serialize()
+		{
+			var builder = new Google.FlatBuffers.FlatBufferBuilder(1);
+			var offset = FlatBufferBuilderEx.Build(builder, this);
+			builder.Finish(offset.Value);
+			return builder.SizedByteArray();
+		}
+
+		public static Authenticate Deserialize(byte[] bytes)
+		{
+			return new Authenticate(bytes);
+		}
+	}
+
+	public class MakeCharacter : Google.FlatBuffers.IFlatBufferEx
+	{
+		public int ProtocolType => 11;
+		public uint Uid { get; set; }
+		public byte Hair { get; set; }
+		public byte Sex { get; set; }
+		public byte Nation { get; set; }
+		public byte Creature { get; set; }
+
+		public MakeCharacter() { }
+		public MakeCharacter(fb.protocol._internal.request.raw.MakeCharacter raw)
+		{
+			Uid = raw.Uid;
+			Hair = raw.Hair;
+			Sex = raw.Sex;
+			Nation = raw.Nation;
+			Creature = raw.Creature;
+		}
+		public MakeCharacter(byte[] bytes) : this(fb.protocol._internal.request.raw.MakeCharacter.GetRootAsMakeCharacter(new Google.FlatBuffers.ByteBuffer(bytes))) { }
+
+		public byte[] Serialize()
+		{
+			var builder = new Google.FlatBuffers.FlatBufferBuilder(1);
+			var offset = FlatBufferBuilderEx.Build(builder, this);
+			builder.Finish(offset.Value);
+			return builder.SizedByteArray();
+		}
+
+		public static MakeCharacter Deserialize(byte[] bytes)
+		{
+			return new MakeCharacter(bytes);
+		}
+	}
+
+	public class ReserveName : Google.FlatBuffers.IFlatBufferEx
+	{
+		public int ProtocolType => 12;
+		public string Name { get; set; } = String.Empty;
+
+		public ReserveName() { }
+		public ReserveName(fb.protocol._internal.request.raw.ReserveName raw)
+		{
+			Name = raw.Name;
+		}
+		public ReserveName(byte[] bytes) : this(fb.protocol._internal.request.raw.ReserveName.GetRootAsReserveName(new Google.FlatBuffers.ByteBuffer(bytes))) { }
+
+		public byte[] Serialize()
+		{
+			var builder = new Google.FlatBuffers.FlatBufferBuilder(1);
+			var offset = FlatBufferBuilderEx.Build(builder, this);
+			builder.Finish(offset.Value);
+			return builder.SizedByteArray();
+		}
+
+		public static ReserveName Deserialize(byte[] bytes)
+		{
+			return new ReserveName(bytes);
+		}
+	}
+
+	public class WriteArticle : Google.FlatBuffers.IFlatBufferEx
+	{
+		public int ProtocolType => 14;
+		public ushort Section { get; set; }
+		public uint User { get; set; }
+		public string Title { get; set; } = String.Empty;
+		public string Contents { get; set; } = String.Empty;
+
+		public WriteArticle() { }
+		public WriteArticle(fb.protocol._internal.request.raw.WriteArticle raw)
+		{
+			Section = raw.Section;
+			User = raw.User;
+			Title = raw.Title;
+			Contents = raw.Contents;
+		}
+		public WriteArticle(byte[] bytes) : this(fb.protocol._internal.request.raw.WriteArticle.GetRootAsWriteArticle(new Google.FlatBuffers.ByteBuffer(bytes))) { }
+
+		public byte[] Serialize()
+		{
+			var builder = new Google.FlatBuffers.FlatBufferBuilder(1);
+			var offset = FlatBufferBuilderEx.Build(builder, this);
+			builder.Finish(offset.Value);
+			return builder.SizedByteArray();
+		}
+
+		public static WriteArticle Deserialize(byte[] bytes)
+		{
+			return new WriteArticle(bytes);
+		}
+	}
+
+	public class DeleteArticle : Google.FlatBuffers.IFlatBufferEx
+	{
+		public int ProtocolType => 15;
+		public uint Id { get; set; }
+		public uint User { get; set; }
+
+		public DeleteArticle() { }
+		public DeleteArticle(fb.protocol._internal.request.raw.DeleteArticle raw)
+		{
+			Id = raw.Id;
+			User = raw.User;
+		}
+		public DeleteArticle(byte[] bytes) : this(fb.protocol._internal.request.raw.DeleteArticle.GetRootAsDeleteArticle(new Google.FlatBuffers.ByteBuffer(bytes))) { }
+
+		public byte[] Serialize()
+		{
+			var builder = new Google.FlatBuffers.FlatBufferBuilder(1);
+			var offset = FlatBufferBuilderEx.Build(builder, this);
+			builder.Finish(offset.Value);
+			return builder.SizedByteArray();
+		}
+
+		public static DeleteArticle Deserialize(byte[] bytes)
+		{
+			return new DeleteArticle(bytes);
+		}
+	}
+
+	public class EnterGroup : Google.FlatBuffers.IFlatBufferEx
+	{
+		public int ProtocolType => 19;
+		public string Master { get; set; } = String.Empty;
+		public string Member { get; set; } = String.Empty;
+
+		public EnterGroup() { }
+		public EnterGroup(fb.protocol._internal.request.raw.EnterGroup raw)
+		{
+			Master = raw.Master;
+			Member = raw.Member;
+		}
+		public EnterGroup(byte[] bytes) : this(fb.protocol._internal.request.raw.EnterGroup.GetRootAsEnterGroup(new Google.FlatBuffers.ByteBuffer(bytes))) { }
+
+		public byte[] Serialize()
+		{
+			var builder = new Google.FlatBuffers.FlatBufferBuilder(1);
+			var offset = FlatBufferBuilderEx.Build(builder, this);
+			builder.Finish(offset.Value);
+			return builder.SizedByteArray();
+		}
+
+		public static EnterGroup Deserialize(byte[] bytes)
+		{
+			return new EnterGroup(bytes);
+		}
+	}
+
+	public class LeaveGroup : Google.FlatBuffers.IFlatBufferEx
+	{
+		public int ProtocolType => 21;
+		public string Member { get; set; } = String.Empty;
+
+		public LeaveGroup() { }
+		public LeaveGroup(fb.protocol._internal.request.raw.LeaveGroup raw)
+		{
+			Member = raw.Member;
+		}
+		public LeaveGroup(byte[] bytes) : this(fb.protocol._internal.request.raw.LeaveGroup.GetRootAsLeaveGroup(new Google.FlatBuffers.ByteBuffer(bytes))) { }
+
+		public byte[] Serialize()
+		{
+			var builder = new Google.FlatBuffers.FlatBufferBuilder(1);
+			var offset = FlatBufferBuilderEx.Build(builder, this);
+			builder.Finish(offset.Value);
+			return builder.SizedByteArray();
+		}
+
+		public static LeaveGroup Deserialize(byte[] bytes)
+		{
+			return new LeaveGroup(bytes);
+		}
+	}
+
+	public class CreateClan : Google.FlatBuffers.IFlatBufferEx
+	{
+		public int ProtocolType => 22;
+		public uint Master { get; set; }
+		public string Name { get; set; } = String.Empty;
+
+		public CreateClan() { }
+		public CreateClan(fb.protocol._internal.request.raw.CreateClan raw)
+		{
+			Master = raw.Master;
+			Name = raw.Name;
+		}
+		public CreateClan(byte[] bytes) : this(fb.protocol._internal.request.raw.CreateClan.GetRootAsCreateClan(new Google.FlatBuffers.ByteBuffer(bytes))) { }
+
+		public byte[] Serialize()
+		{
+			var builder = new Google.FlatBuffers.FlatBufferBuilder(1);
+			var offset = FlatBufferBuilderEx.Build(builder, this);
+			builder.Finish(offset.Value);
+			return builder.SizedByteArray();
+		}
+
+		public static CreateClan Deserialize(byte[] bytes)
+		{
+			return new CreateClan(bytes);
+		}
+	}
+
 }

@@ -604,8 +604,9 @@ namespace fb.protocol._internal.response
             // reserved. For example, 3 strings take 12 bytes plus the length prefix.
             builder.StartVector(4, value.Count, 4);
             // AddOffset stores each offset relative to the current write position, so it must be
-            // called only between StartVector and EndVector.
-            foreach (var x in offsets) builder.AddOffset(x);
+            // called only between StartVector and EndVector. The builder writes back to front, so
+            // the offsets go in last first to keep list order.
+            foreach (var x in Enumerable.Reverse(offsets)) builder.AddOffset(x);
             return builder.EndVector();
         }
 

@@ -14,7 +14,7 @@ public class Shutdown : Google.FlatBuffers.IFlatBufferEx {
     /// it must stay unique across all response types.
     /// </summary>
     public int ProtocolType { get {
-        return (int)Protocol.SHUTDOWN;
+        return (int)FlatBufferProtocolType.Shutdown;
     } }
 
     public Shutdown() {
@@ -53,7 +53,7 @@ public class Shutdown : Google.FlatBuffers.IFlatBufferEx {
 }
 public class Login : Google.FlatBuffers.IFlatBufferEx {
     public int ProtocolType { get {
-        return (int)Protocol.LOGIN;
+        return (int)FlatBufferProtocolType.Login;
     } }
 
     public uint Error {
@@ -98,7 +98,7 @@ public class Login : Google.FlatBuffers.IFlatBufferEx {
 }
 public class Transfer : Google.FlatBuffers.IFlatBufferEx {
     public int ProtocolType { get {
-        return (int)Protocol.TRANSFER;
+        return (int)FlatBufferProtocolType.Transfer;
     } }
 
     public uint Error {
@@ -138,7 +138,7 @@ public class Transfer : Google.FlatBuffers.IFlatBufferEx {
 }
 public class DeleteArticle : Google.FlatBuffers.IFlatBufferEx {
     public int ProtocolType { get {
-        return (int)Protocol.DELETE_ARTICLE;
+        return (int)FlatBufferProtocolType.DeleteArticle;
     } }
 
     public int Result {
@@ -169,7 +169,7 @@ public class DeleteArticle : Google.FlatBuffers.IFlatBufferEx {
 }
 public class GetArticle : Google.FlatBuffers.IFlatBufferEx {
     public int ProtocolType { get {
-        return (int)Protocol.GET_ARTICLE;
+        return (int)FlatBufferProtocolType.GetArticle;
     } }
 
     public Article Article {
@@ -211,7 +211,7 @@ public class GetArticle : Google.FlatBuffers.IFlatBufferEx {
 }
 public class GetArticleList : Google.FlatBuffers.IFlatBufferEx {
     public int ProtocolType { get {
-        return (int)Protocol.GET_ARTICLE_LIST;
+        return (int)FlatBufferProtocolType.GetArticleList;
     } }
 
     public List<ArticleSummary> SummaryList {
@@ -244,7 +244,7 @@ public class GetArticleList : Google.FlatBuffers.IFlatBufferEx {
 }
 public class WriteArticle : Google.FlatBuffers.IFlatBufferEx {
     public int ProtocolType { get {
-        return (int)Protocol.WRITE_ARTICLE;
+        return (int)FlatBufferProtocolType.WriteArticle;
     } }
 
     public bool Success {
@@ -275,7 +275,7 @@ public class WriteArticle : Google.FlatBuffers.IFlatBufferEx {
 }
 public class GetMail : Google.FlatBuffers.IFlatBufferEx {
     public int ProtocolType { get {
-        return (int)Protocol.GET_MAIL;
+        return (int)FlatBufferProtocolType.GetMail;
     } }
 
     public ushort Unread {
@@ -316,7 +316,7 @@ public class GetMail : Google.FlatBuffers.IFlatBufferEx {
 }
 public class GetMailList : Google.FlatBuffers.IFlatBufferEx {
     public int ProtocolType { get {
-        return (int)Protocol.GET_MAIL_LIST;
+        return (int)FlatBufferProtocolType.GetMailList;
     } }
 
     public uint Error {
@@ -353,7 +353,7 @@ public class GetMailList : Google.FlatBuffers.IFlatBufferEx {
 }
 public class WriteMail : Google.FlatBuffers.IFlatBufferEx {
     public int ProtocolType { get {
-        return (int)Protocol.WRITE_MAIL;
+        return (int)FlatBufferProtocolType.WriteMail;
     } }
 
     public uint Host {
@@ -398,7 +398,7 @@ public class WriteMail : Google.FlatBuffers.IFlatBufferEx {
 }
 public class DeleteMail : Google.FlatBuffers.IFlatBufferEx {
     public int ProtocolType { get {
-        return (int)Protocol.DELETE_MAIL;
+        return (int)FlatBufferProtocolType.DeleteMail;
     } }
 
     /// <summary>
@@ -437,7 +437,7 @@ public class DeleteMail : Google.FlatBuffers.IFlatBufferEx {
 }
 public class ChangePw : Google.FlatBuffers.IFlatBufferEx {
     public int ProtocolType { get {
-        return (int)Protocol.CHANGE_PW;
+        return (int)FlatBufferProtocolType.ChangePw;
     } }
 
     public uint ErrorCode {
@@ -468,7 +468,7 @@ public class ChangePw : Google.FlatBuffers.IFlatBufferEx {
 }
 public class InitCharacter : Google.FlatBuffers.IFlatBufferEx {
     public int ProtocolType { get {
-        return (int)Protocol.INIT_CHARACTER;
+        return (int)FlatBufferProtocolType.InitCharacter;
     } }
 
     public bool Success {
@@ -499,7 +499,7 @@ public class InitCharacter : Google.FlatBuffers.IFlatBufferEx {
 }
 public class Authenticate : Google.FlatBuffers.IFlatBufferEx {
     public int ProtocolType { get {
-        return (int)Protocol.AUTHENTICATE;
+        return (int)FlatBufferProtocolType.Authenticate;
     } }
 
     public uint Map {
@@ -538,7 +538,7 @@ public class Authenticate : Google.FlatBuffers.IFlatBufferEx {
 /// </summary>
 public class Init : Google.FlatBuffers.IFlatBufferEx {
     public int ProtocolType { get {
-        return (int)Protocol.INIT;
+        return (int)FlatBufferProtocolType.Init;
     } }
 
     public Character Character {
@@ -605,7 +605,7 @@ public class Init : Google.FlatBuffers.IFlatBufferEx {
 }
 public class MakeCharacter : Google.FlatBuffers.IFlatBufferEx {
     public int ProtocolType { get {
-        return (int)Protocol.MAKE_CHARACTER;
+        return (int)FlatBufferProtocolType.MakeCharacter;
     } }
 
     public bool Success {
@@ -636,7 +636,7 @@ public class MakeCharacter : Google.FlatBuffers.IFlatBufferEx {
 }
 public class Save : Google.FlatBuffers.IFlatBufferEx {
     public int ProtocolType { get {
-        return (int)Protocol.SAVE;
+        return (int)FlatBufferProtocolType.Save;
     } }
 
     public bool Success {
@@ -667,7 +667,7 @@ public class Save : Google.FlatBuffers.IFlatBufferEx {
 }
 public class SetOption : Google.FlatBuffers.IFlatBufferEx {
     public int ProtocolType { get {
-        return (int)Protocol.SET_OPTION;
+        return (int)FlatBufferProtocolType.SetOption;
     } }
 
     public bool Success {
@@ -698,7 +698,7 @@ public class SetOption : Google.FlatBuffers.IFlatBufferEx {
 }
 public class GetGroup : Google.FlatBuffers.IFlatBufferEx {
     public int ProtocolType { get {
-        return (int)Protocol.GET_GROUP;
+        return (int)FlatBufferProtocolType.GetGroup;
     } }
 
     public uint Error {
@@ -739,7 +739,7 @@ public class GetGroup : Google.FlatBuffers.IFlatBufferEx {
 /// </summary>
 public class EnterGroup : Google.FlatBuffers.IFlatBufferEx {
     public int ProtocolType { get {
-        return (int)Protocol.ENTER_GROUP;
+        return (int)FlatBufferProtocolType.EnterGroup;
     } }
 
     public GroupAction Action {
@@ -786,6 +786,619 @@ public class EnterGroup : Google.FlatBuffers.IFlatBufferEx {
 
     public static EnterGroup Deserialize(byte[] bytes) {
         return new EnterGroup(bytes);
+    }
+
+}
+public class KickOut : Google.FlatBuffers.IFlatBufferEx {
+    public int ProtocolType { get {
+        return (int)FlatBufferProtocolType.KickOut;
+    } }
+
+    public uint Uid {
+        get; set;
+    }
+    public string Name {
+        get; set;
+    } = string.Empty;
+
+    public KickOut() {
+    }
+
+    public KickOut(raw::KickOut raw) {
+        Uid = raw.Uid;
+        Name = raw.Name;
+    }
+
+    public KickOut(byte[] bytes) : this(raw::KickOut.GetRootAsKickOut(new Google.FlatBuffers.ByteBuffer(bytes))) {
+    }
+
+    public byte[] Serialize() {
+        var builder = new Google.FlatBuffers.FlatBufferBuilder(1);
+        var reqOffset = FlatBufferBuilderEx.Build(builder, this);
+        builder.Finish(reqOffset.Value);
+        return builder.SizedByteArray();
+    }
+
+    public static KickOut Deserialize(byte[] bytes) {
+        return new KickOut(bytes);
+    }
+
+}
+public class Logout : Google.FlatBuffers.IFlatBufferEx {
+    public int ProtocolType { get {
+        return (int)FlatBufferProtocolType.Logout;
+    } }
+
+    public bool Success {
+        get; set;
+    }
+
+    public Logout() {
+    }
+
+    public Logout(raw::Logout raw) {
+        Success = raw.Success;
+    }
+
+    public Logout(byte[] bytes) : this(raw::Logout.GetRootAsLogout(new Google.FlatBuffers.ByteBuffer(bytes))) {
+    }
+
+    public byte[] Serialize() {
+        var builder = new Google.FlatBuffers.FlatBufferBuilder(1);
+        var reqOffset = FlatBufferBuilderEx.Build(builder, this);
+        builder.Finish(reqOffset.Value);
+        return builder.SizedByteArray();
+    }
+
+    public static Logout Deserialize(byte[] bytes) {
+        return new Logout(bytes);
+    }
+
+}
+public class Whisper : Google.FlatBuffers.IFlatBufferEx {
+    public int ProtocolType { get {
+        return (int)FlatBufferProtocolType.Whisper;
+    } }
+
+    public string From {
+        get; set;
+    } = string.Empty;
+    public string To {
+        get; set;
+    } = string.Empty;
+    public string Message {
+        get; set;
+    } = string.Empty;
+    public uint Host {
+        get; set;
+    }
+    public uint Error {
+        get; set;
+    }
+
+    public Whisper() {
+    }
+
+    public Whisper(raw::Whisper raw) {
+        From = raw.From;
+        To = raw.To;
+        Message = raw.Message;
+        Host = raw.Host;
+        Error = raw.Error;
+    }
+
+    public Whisper(byte[] bytes) : this(raw::Whisper.GetRootAsWhisper(new Google.FlatBuffers.ByteBuffer(bytes))) {
+    }
+
+    public byte[] Serialize() {
+        var builder = new Google.FlatBuffers.FlatBufferBuilder(1);
+        var reqOffset = FlatBufferBuilderEx.Build(builder, this);
+        builder.Finish(reqOffset.Value);
+        return builder.SizedByteArray();
+    }
+
+    public static Whisper Deserialize(byte[] bytes) {
+        return new Whisper(bytes);
+    }
+
+}
+public class GetUid : Google.FlatBuffers.IFlatBufferEx {
+    public int ProtocolType { get {
+        return (int)FlatBufferProtocolType.GetUid;
+    } }
+
+    public uint Uid {
+        get; set;
+    }
+    public bool Success {
+        get; set;
+    }
+
+    public GetUid() {
+    }
+
+    public GetUid(raw::GetUid raw) {
+        Uid = raw.Uid;
+        Success = raw.Success;
+    }
+
+    public GetUid(byte[] bytes) : this(raw::GetUid.GetRootAsGetUid(new Google.FlatBuffers.ByteBuffer(bytes))) {
+    }
+
+    public byte[] Serialize() {
+        var builder = new Google.FlatBuffers.FlatBufferBuilder(1);
+        var reqOffset = FlatBufferBuilderEx.Build(builder, this);
+        builder.Finish(reqOffset.Value);
+        return builder.SizedByteArray();
+    }
+
+    public static GetUid Deserialize(byte[] bytes) {
+        return new GetUid(bytes);
+    }
+
+}
+public class ReserveName : Google.FlatBuffers.IFlatBufferEx {
+    public int ProtocolType { get {
+        return (int)FlatBufferProtocolType.ReserveName;
+    } }
+
+    public uint Uid {
+        get; set;
+    }
+    public bool Success {
+        get; set;
+    }
+
+    public ReserveName() {
+    }
+
+    public ReserveName(raw::ReserveName raw) {
+        Uid = raw.Uid;
+        Success = raw.Success;
+    }
+
+    public ReserveName(byte[] bytes) : this(raw::ReserveName.GetRootAsReserveName(new Google.FlatBuffers.ByteBuffer(bytes))) {
+    }
+
+    public byte[] Serialize() {
+        var builder = new Google.FlatBuffers.FlatBufferBuilder(1);
+        var reqOffset = FlatBufferBuilderEx.Build(builder, this);
+        builder.Finish(reqOffset.Value);
+        return builder.SizedByteArray();
+    }
+
+    public static ReserveName Deserialize(byte[] bytes) {
+        return new ReserveName(bytes);
+    }
+
+}
+public class LeaveGroup : Google.FlatBuffers.IFlatBufferEx {
+    public int ProtocolType { get {
+        return (int)FlatBufferProtocolType.LeaveGroup;
+    } }
+
+    public GroupAction Action {
+        get; set;
+    }
+    public uint Error {
+        get; set;
+    }
+    public Group Group {
+        get; set;
+    } = new Group();
+    public string Member {
+        get; set;
+    } = string.Empty;
+    public uint Host {
+        get; set;
+    }
+
+    public LeaveGroup() {
+    }
+
+    public LeaveGroup(raw::LeaveGroup raw) {
+        Action = (GroupAction)raw.Action;
+        Error = raw.Error;
+        Group = new Group(raw.Group.Value);
+        Member = raw.Member;
+        Host = raw.Host;
+    }
+
+    public LeaveGroup(byte[] bytes) : this(raw::LeaveGroup.GetRootAsLeaveGroup(new Google.FlatBuffers.ByteBuffer(bytes))) {
+    }
+
+    public byte[] Serialize() {
+        var builder = new Google.FlatBuffers.FlatBufferBuilder(1);
+        var reqOffset = FlatBufferBuilderEx.Build(builder, this);
+        builder.Finish(reqOffset.Value);
+        return builder.SizedByteArray();
+    }
+
+    public static LeaveGroup Deserialize(byte[] bytes) {
+        return new LeaveGroup(bytes);
+    }
+
+}
+public class BroadcastGroup : Google.FlatBuffers.IFlatBufferEx {
+    public int ProtocolType { get {
+        return (int)FlatBufferProtocolType.BroadcastGroup;
+    } }
+
+    public uint Host {
+        get; set;
+    }
+    public uint Group {
+        get; set;
+    }
+    public byte Type {
+        get; set;
+    }
+    public string Message {
+        get; set;
+    } = string.Empty;
+    public uint Error {
+        get; set;
+    }
+
+    public BroadcastGroup() {
+    }
+
+    public BroadcastGroup(raw::BroadcastGroup raw) {
+        Host = raw.Host;
+        Group = raw.Group;
+        Type = raw.Type;
+        Message = raw.Message;
+        Error = raw.Error;
+    }
+
+    public BroadcastGroup(byte[] bytes) : this(raw::BroadcastGroup.GetRootAsBroadcastGroup(new Google.FlatBuffers.ByteBuffer(bytes))) {
+    }
+
+    public byte[] Serialize() {
+        var builder = new Google.FlatBuffers.FlatBufferBuilder(1);
+        var reqOffset = FlatBufferBuilderEx.Build(builder, this);
+        builder.Finish(reqOffset.Value);
+        return builder.SizedByteArray();
+    }
+
+    public static BroadcastGroup Deserialize(byte[] bytes) {
+        return new BroadcastGroup(bytes);
+    }
+
+}
+public class GetClan : Google.FlatBuffers.IFlatBufferEx {
+    public int ProtocolType { get {
+        return (int)FlatBufferProtocolType.GetClan;
+    } }
+
+    public Clan Clan {
+        get; set;
+    } = new Clan();
+    public List<ClanMember> Members {
+        get; set;
+    } = new List<ClanMember>();
+    public uint Error {
+        get; set;
+    }
+
+    public GetClan() {
+    }
+
+    public GetClan(raw::GetClan raw) {
+        Clan = new Clan(raw.Clan.Value);
+        Members = Enumerable.Range(0, raw.MembersLength).Select(i => raw.Members(i)).Select(x => new ClanMember(x.Value)).ToList();
+        Error = raw.Error;
+    }
+
+    public GetClan(byte[] bytes) : this(raw::GetClan.GetRootAsGetClan(new Google.FlatBuffers.ByteBuffer(bytes))) {
+    }
+
+    public byte[] Serialize() {
+        var builder = new Google.FlatBuffers.FlatBufferBuilder(1);
+        var reqOffset = FlatBufferBuilderEx.Build(builder, this);
+        builder.Finish(reqOffset.Value);
+        return builder.SizedByteArray();
+    }
+
+    public static GetClan Deserialize(byte[] bytes) {
+        return new GetClan(bytes);
+    }
+
+}
+public class CreateClan : Google.FlatBuffers.IFlatBufferEx {
+    public int ProtocolType { get {
+        return (int)FlatBufferProtocolType.CreateClan;
+    } }
+
+    public Clan Clan {
+        get; set;
+    } = new Clan();
+    public List<ClanMember> Members {
+        get; set;
+    } = new List<ClanMember>();
+    public uint Error {
+        get; set;
+    }
+
+    public CreateClan() {
+    }
+
+    public CreateClan(raw::CreateClan raw) {
+        Clan = new Clan(raw.Clan.Value);
+        Members = Enumerable.Range(0, raw.MembersLength).Select(i => raw.Members(i)).Select(x => new ClanMember(x.Value)).ToList();
+        Error = raw.Error;
+    }
+
+    public CreateClan(byte[] bytes) : this(raw::CreateClan.GetRootAsCreateClan(new Google.FlatBuffers.ByteBuffer(bytes))) {
+    }
+
+    public byte[] Serialize() {
+        var builder = new Google.FlatBuffers.FlatBufferBuilder(1);
+        var reqOffset = FlatBufferBuilderEx.Build(builder, this);
+        builder.Finish(reqOffset.Value);
+        return builder.SizedByteArray();
+    }
+
+    public static CreateClan Deserialize(byte[] bytes) {
+        return new CreateClan(bytes);
+    }
+
+}
+public class DestroyClan : Google.FlatBuffers.IFlatBufferEx {
+    public int ProtocolType { get {
+        return (int)FlatBufferProtocolType.DestroyClan;
+    } }
+
+    public uint Error {
+        get; set;
+    }
+
+    public DestroyClan() {
+    }
+
+    public DestroyClan(raw::DestroyClan raw) {
+        Error = raw.Error;
+    }
+
+    public DestroyClan(byte[] bytes) : this(raw::DestroyClan.GetRootAsDestroyClan(new Google.FlatBuffers.ByteBuffer(bytes))) {
+    }
+
+    public byte[] Serialize() {
+        var builder = new Google.FlatBuffers.FlatBufferBuilder(1);
+        var reqOffset = FlatBufferBuilderEx.Build(builder, this);
+        builder.Finish(reqOffset.Value);
+        return builder.SizedByteArray();
+    }
+
+    public static DestroyClan Deserialize(byte[] bytes) {
+        return new DestroyClan(bytes);
+    }
+
+}
+public class JoinClan : Google.FlatBuffers.IFlatBufferEx {
+    public int ProtocolType { get {
+        return (int)FlatBufferProtocolType.JoinClan;
+    } }
+
+    public uint Host {
+        get; set;
+    }
+    public uint Clan {
+        get; set;
+    }
+    public ClanMember Member {
+        get; set;
+    } = new ClanMember();
+    public uint Error {
+        get; set;
+    }
+
+    public JoinClan() {
+    }
+
+    public JoinClan(raw::JoinClan raw) {
+        Host = raw.Host;
+        Clan = raw.Clan;
+        Member = new ClanMember(raw.Member.Value);
+        Error = raw.Error;
+    }
+
+    public JoinClan(byte[] bytes) : this(raw::JoinClan.GetRootAsJoinClan(new Google.FlatBuffers.ByteBuffer(bytes))) {
+    }
+
+    public byte[] Serialize() {
+        var builder = new Google.FlatBuffers.FlatBufferBuilder(1);
+        var reqOffset = FlatBufferBuilderEx.Build(builder, this);
+        builder.Finish(reqOffset.Value);
+        return builder.SizedByteArray();
+    }
+
+    public static JoinClan Deserialize(byte[] bytes) {
+        return new JoinClan(bytes);
+    }
+
+}
+public class LeaveClan : Google.FlatBuffers.IFlatBufferEx {
+    public int ProtocolType { get {
+        return (int)FlatBufferProtocolType.LeaveClan;
+    } }
+
+    public uint Host {
+        get; set;
+    }
+    public uint Clan {
+        get; set;
+    }
+    public uint Uid {
+        get; set;
+    }
+    public string Uname {
+        get; set;
+    } = string.Empty;
+    public bool Kick {
+        get; set;
+    }
+    public uint Error {
+        get; set;
+    }
+
+    public LeaveClan() {
+    }
+
+    public LeaveClan(raw::LeaveClan raw) {
+        Host = raw.Host;
+        Clan = raw.Clan;
+        Uid = raw.Uid;
+        Uname = raw.Uname;
+        Kick = raw.Kick;
+        Error = raw.Error;
+    }
+
+    public LeaveClan(byte[] bytes) : this(raw::LeaveClan.GetRootAsLeaveClan(new Google.FlatBuffers.ByteBuffer(bytes))) {
+    }
+
+    public byte[] Serialize() {
+        var builder = new Google.FlatBuffers.FlatBufferBuilder(1);
+        var reqOffset = FlatBufferBuilderEx.Build(builder, this);
+        builder.Finish(reqOffset.Value);
+        return builder.SizedByteArray();
+    }
+
+    public static LeaveClan Deserialize(byte[] bytes) {
+        return new LeaveClan(bytes);
+    }
+
+}
+public class SetClanTitle : Google.FlatBuffers.IFlatBufferEx {
+    public int ProtocolType { get {
+        return (int)FlatBufferProtocolType.SetClanTitle;
+    } }
+
+    public uint Host {
+        get; set;
+    }
+    public uint Clan {
+        get; set;
+    }
+    public string Title {
+        get; set;
+    } = string.Empty;
+    public uint Error {
+        get; set;
+    }
+
+    public SetClanTitle() {
+    }
+
+    public SetClanTitle(raw::SetClanTitle raw) {
+        Host = raw.Host;
+        Clan = raw.Clan;
+        Title = raw.Title;
+        Error = raw.Error;
+    }
+
+    public SetClanTitle(byte[] bytes) : this(raw::SetClanTitle.GetRootAsSetClanTitle(new Google.FlatBuffers.ByteBuffer(bytes))) {
+    }
+
+    public byte[] Serialize() {
+        var builder = new Google.FlatBuffers.FlatBufferBuilder(1);
+        var reqOffset = FlatBufferBuilderEx.Build(builder, this);
+        builder.Finish(reqOffset.Value);
+        return builder.SizedByteArray();
+    }
+
+    public static SetClanTitle Deserialize(byte[] bytes) {
+        return new SetClanTitle(bytes);
+    }
+
+}
+public class BroadcastClan : Google.FlatBuffers.IFlatBufferEx {
+    public int ProtocolType { get {
+        return (int)FlatBufferProtocolType.BroadcastClan;
+    } }
+
+    public uint Host {
+        get; set;
+    }
+    public uint Clan {
+        get; set;
+    }
+    public string Message {
+        get; set;
+    } = string.Empty;
+    public byte Type {
+        get; set;
+    }
+    public uint Error {
+        get; set;
+    }
+
+    public BroadcastClan() {
+    }
+
+    public BroadcastClan(raw::BroadcastClan raw) {
+        Host = raw.Host;
+        Clan = raw.Clan;
+        Message = raw.Message;
+        Type = raw.Type;
+        Error = raw.Error;
+    }
+
+    public BroadcastClan(byte[] bytes) : this(raw::BroadcastClan.GetRootAsBroadcastClan(new Google.FlatBuffers.ByteBuffer(bytes))) {
+    }
+
+    public byte[] Serialize() {
+        var builder = new Google.FlatBuffers.FlatBufferBuilder(1);
+        var reqOffset = FlatBufferBuilderEx.Build(builder, this);
+        builder.Finish(reqOffset.Value);
+        return builder.SizedByteArray();
+    }
+
+    public static BroadcastClan Deserialize(byte[] bytes) {
+        return new BroadcastClan(bytes);
+    }
+
+}
+public class Broadcast : Google.FlatBuffers.IFlatBufferEx {
+    public int ProtocolType { get {
+        return (int)FlatBufferProtocolType.Broadcast;
+    } }
+
+    public uint Host {
+        get; set;
+    }
+    public string Message {
+        get; set;
+    } = string.Empty;
+    public byte Type {
+        get; set;
+    }
+    public uint Error {
+        get; set;
+    }
+
+    public Broadcast() {
+    }
+
+    public Broadcast(raw::Broadcast raw) {
+        Host = raw.Host;
+        Message = raw.Message;
+        Type = raw.Type;
+        Error = raw.Error;
+    }
+
+    public Broadcast(byte[] bytes) : this(raw::Broadcast.GetRootAsBroadcast(new Google.FlatBuffers.ByteBuffer(bytes))) {
+    }
+
+    public byte[] Serialize() {
+        var builder = new Google.FlatBuffers.FlatBufferBuilder(1);
+        var reqOffset = FlatBufferBuilderEx.Build(builder, this);
+        builder.Finish(reqOffset.Value);
+        return builder.SizedByteArray();
+    }
+
+    public static Broadcast Deserialize(byte[] bytes) {
+        return new Broadcast(bytes);
     }
 
 }

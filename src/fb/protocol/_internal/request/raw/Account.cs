@@ -7,7 +7,7 @@ namespace fb.protocol._internal.request.raw
 	{
 		private Table __p;
 		public ByteBuffer ByteBuffer { get { return __p.bb; } }
-		public static void ValidateVersion() { FlatBufferConstants.FLATBUFFERS_24_3_25(); }
+		public static void ValidateVersion() { FlatBufferConstants.FLATBUFFERS_25_2_10(); }
 		public static Account GetRootAsAccount(ByteBuffer _bb) { return GetRootAsAccount(_bb, new Account()); }
 		/// <summary>
 		/// The first four bytes hold the root table offset relative to the current position; a 0
@@ -15,10 +15,10 @@ namespace fb.protocol._internal.request.raw
 		/// </summary>
 		public static Account GetRootAsAccount(ByteBuffer _bb, Account obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
 		/// <summary>
-		/// An empty identifier with false means the file identifier is not checked, only the table
+		/// A null identifier with false means the file identifier is not checked, only the table
 		/// layout.
 		/// </summary>
-		public static bool VerifyAccount(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, AccountVerify.Verify); }
+		public static bool VerifyAccount(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AccountVerify.Verify); }
 		public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 		public Account __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
@@ -49,5 +49,14 @@ namespace fb.protocol._internal.request.raw
 		}
 		public static void FinishAccountBuffer(FlatBufferBuilder builder, Offset<fb.protocol._internal.request.raw.Account> offset) { builder.Finish(offset.Value); }
 		public static void FinishSizePrefixedAccountBuffer(FlatBufferBuilder builder, Offset<fb.protocol._internal.request.raw.Account> offset) { builder.FinishSizePrefixed(offset.Value); }
+	}
+	static public class AccountVerify
+	{
+		static public bool Verify(Google.FlatBuffers.Verifier verifier, uint tablePos)
+		{
+			return verifier.VerifyTableStart(tablePos)
+				&& verifier.VerifyField(tablePos, 4 /*Uid*/, 4 /*uint*/, 4, false)
+				&& verifier.VerifyTableEnd(tablePos);
+		}
 	}
 }

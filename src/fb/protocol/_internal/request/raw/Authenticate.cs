@@ -8,10 +8,10 @@ namespace fb.protocol._internal.request.raw
 	{
 		private Table __p;
 		public ByteBuffer ByteBuffer { get { return __p.bb; } }
-		public static void ValidateVersion() { FlatBufferConstants.FLATBUFFERS_24_3_25(); }
+		public static void ValidateVersion() { FlatBufferConstants.FLATBUFFERS_25_2_10(); }
 		public static Authenticate GetRootAsAuthenticate(ByteBuffer _bb) { return GetRootAsAuthenticate(_bb, new Authenticate()); }
 		public static Authenticate GetRootAsAuthenticate(ByteBuffer _bb, Authenticate obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-		public static bool VerifyAuthenticate(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, AuthenticateVerify.Verify); }
+		public static bool VerifyAuthenticate(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, AuthenticateVerify.Verify); }
 		public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 		public Authenticate __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

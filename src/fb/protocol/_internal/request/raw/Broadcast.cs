@@ -8,14 +8,14 @@ namespace fb.protocol._internal.request.raw
 	{
 		private Table __p;
 		public ByteBuffer ByteBuffer { get { return __p.bb; } }
-		public static void ValidateVersion() { FlatBufferConstants.FLATBUFFERS_24_3_25(); }
+		public static void ValidateVersion() { FlatBufferConstants.FLATBUFFERS_25_2_10(); }
 		public static Broadcast GetRootAsBroadcast(ByteBuffer _bb) { return GetRootAsBroadcast(_bb, new Broadcast()); }
 		/// <summary>
 		/// The offset read at Position is added to Position, so a buffer with a leading size prefix
 		/// must be advanced past it first.
 		/// </summary>
 		public static Broadcast GetRootAsBroadcast(ByteBuffer _bb, Broadcast obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-		public static bool VerifyBroadcast(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, BroadcastVerify.Verify); }
+		public static bool VerifyBroadcast(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, BroadcastVerify.Verify); }
 		public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 		public Broadcast __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

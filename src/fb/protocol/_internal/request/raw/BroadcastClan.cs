@@ -8,14 +8,14 @@ namespace fb.protocol._internal.request.raw
 	{
 		private Table __p;
 		public ByteBuffer ByteBuffer { get { return __p.bb; } }
-		public static void ValidateVersion() { FlatBufferConstants.FLATBUFFERS_24_3_25(); }
+		public static void ValidateVersion() { FlatBufferConstants.FLATBUFFERS_25_2_10(); }
 		public static BroadcastClan GetRootAsBroadcastClan(ByteBuffer _bb) { return GetRootAsBroadcastClan(_bb, new BroadcastClan()); }
 		/// <summary>
 		/// Nothing checks the buffer length here; a buffer shorter than four bytes fails when the
 		/// root offset is read.
 		/// </summary>
 		public static BroadcastClan GetRootAsBroadcastClan(ByteBuffer _bb, BroadcastClan obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-		public static bool VerifyBroadcastClan(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, BroadcastClanVerify.Verify); }
+		public static bool VerifyBroadcastClan(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, BroadcastClanVerify.Verify); }
 		public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 		public BroadcastClan __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

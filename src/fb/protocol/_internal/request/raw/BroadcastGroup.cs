@@ -8,14 +8,14 @@ namespace fb.protocol._internal.request.raw
 	{
 		private Table __p;
 		public ByteBuffer ByteBuffer { get { return __p.bb; } }
-		public static void ValidateVersion() { FlatBufferConstants.FLATBUFFERS_24_3_25(); }
+		public static void ValidateVersion() { FlatBufferConstants.FLATBUFFERS_25_2_10(); }
 		public static BroadcastGroup GetRootAsBroadcastGroup(ByteBuffer _bb) { return GetRootAsBroadcastGroup(_bb, new BroadcastGroup()); }
 		/// <summary>
 		/// The root table position is the uint at Position plus Position itself, e.g. Position 0
 		/// holding 12 puts the table at byte 12.
 		/// </summary>
 		public static BroadcastGroup GetRootAsBroadcastGroup(ByteBuffer _bb, BroadcastGroup obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-		public static bool VerifyBroadcastGroup(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, BroadcastGroupVerify.Verify); }
+		public static bool VerifyBroadcastGroup(ByteBuffer _bb) {Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, BroadcastGroupVerify.Verify); }
 		public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 		public BroadcastGroup __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 

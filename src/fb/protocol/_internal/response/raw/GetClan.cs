@@ -11,7 +11,7 @@ public struct GetClan : IFlatbufferObject
 {
   private Table __p;
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
-  public static void ValidateVersion() { FlatBufferConstants.FLATBUFFERS_24_3_25(); }
+  public static void ValidateVersion() { FlatBufferConstants.FLATBUFFERS_25_2_10(); }
   public static GetClan GetRootAsGetClan(ByteBuffer _bb) {
     return GetRootAsGetClan(_bb, new GetClan());
   }
@@ -20,7 +20,7 @@ public struct GetClan : IFlatbufferObject
   }
   public static bool VerifyGetClan(ByteBuffer _bb) {
     Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb);
-    return verifier.VerifyBuffer("", false, GetClanVerify.Verify);
+    return verifier.VerifyBuffer(null, false, GetClanVerify.Verify);
   }
   public void __init(int _i, ByteBuffer _bb)
   { __p = new Table(_i, _bb); }

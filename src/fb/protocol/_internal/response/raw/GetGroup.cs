@@ -11,7 +11,7 @@ public struct GetGroup : IFlatbufferObject
 {
   private Table __p;
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
-  public static void ValidateVersion() { FlatBufferConstants.FLATBUFFERS_24_3_25(); }
+  public static void ValidateVersion() { FlatBufferConstants.FLATBUFFERS_25_2_10(); }
   public static GetGroup GetRootAsGetGroup(ByteBuffer _bb) {
     return GetRootAsGetGroup(_bb, new GetGroup());
   }
@@ -25,7 +25,7 @@ public struct GetGroup : IFlatbufferObject
     Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb);
     // False means no size prefix, so a buffer written by FinishSizePrefixedGetGroupBuffer fails
     // this check.
-    return verifier.VerifyBuffer("", false, GetGroupVerify.Verify);
+    return verifier.VerifyBuffer(null, false, GetGroupVerify.Verify);
   }
   public void __init(int _i, ByteBuffer _bb)
   { __p = new Table(_i, _bb); }

@@ -11,7 +11,7 @@ public struct GetMail : IFlatbufferObject
 {
   private Table __p;
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
-  public static void ValidateVersion() { FlatBufferConstants.FLATBUFFERS_24_3_25(); }
+  public static void ValidateVersion() { FlatBufferConstants.FLATBUFFERS_25_2_10(); }
   public static GetMail GetRootAsGetMail(ByteBuffer _bb) {
     return GetRootAsGetMail(_bb, new GetMail());
   }
@@ -22,7 +22,7 @@ public struct GetMail : IFlatbufferObject
   }
   public static bool VerifyGetMail(ByteBuffer _bb) {
     Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb);
-    return verifier.VerifyBuffer("", false, GetMailVerify.Verify);
+    return verifier.VerifyBuffer(null, false, GetMailVerify.Verify);
   }
   public void __init(int _i, ByteBuffer _bb)
   { __p = new Table(_i, _bb); }

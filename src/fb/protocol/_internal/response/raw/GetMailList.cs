@@ -11,7 +11,7 @@ public struct GetMailList : IFlatbufferObject
 {
   private Table __p;
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
-  public static void ValidateVersion() { FlatBufferConstants.FLATBUFFERS_24_3_25(); }
+  public static void ValidateVersion() { FlatBufferConstants.FLATBUFFERS_25_2_10(); }
   public static GetMailList GetRootAsGetMailList(ByteBuffer _bb) {
     return GetRootAsGetMailList(_bb, new GetMailList());
   }
@@ -20,7 +20,7 @@ public struct GetMailList : IFlatbufferObject
   }
   public static bool VerifyGetMailList(ByteBuffer _bb) {
     Google.FlatBuffers.Verifier verifier = new Google.FlatBuffers.Verifier(_bb);
-    return verifier.VerifyBuffer("", false, GetMailListVerify.Verify);
+    return verifier.VerifyBuffer(null, false, GetMailListVerify.Verify);
   }
   public void __init(int _i, ByteBuffer _bb)
   { __p = new Table(_i, _bb); }

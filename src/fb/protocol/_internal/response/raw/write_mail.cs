@@ -13,7 +13,7 @@ public struct WriteMail : FlatBuffers.IFlatbufferObject
     /// <summary>
     /// Fails to compile against a FlatBuffers runtime without this version constant.
     /// </summary>
-    public static void ValidateVersion() { FlatBuffers.FlatBufferConstants.FLATBUFFERS_24_3_25(); }
+    public static void ValidateVersion() { FlatBuffers.FlatBufferConstants.FLATBUFFERS_25_2_10(); }
     public static WriteMail GetRootAsWriteMail(FlatBuffers.ByteBuffer _bb) { return GetRootAsWriteMail(_bb, new WriteMail()); }
     /// <summary>
     /// The first 4 bytes at Position hold the root table's offset relative to Position; a
@@ -24,7 +24,7 @@ public struct WriteMail : FlatBuffers.IFlatbufferObject
     /// Verifies without a file identifier and with no size prefix, so it only fits buffers finished
     /// by FinishWriteMailBuffer.
     /// </summary>
-    public static bool VerifyWriteMail(FlatBuffers.ByteBuffer _bb) {FlatBuffers.Verifier verifier = new FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer("", false, WriteMailVerify.Verify); }
+    public static bool VerifyWriteMail(FlatBuffers.ByteBuffer _bb) {FlatBuffers.Verifier verifier = new FlatBuffers.Verifier(_bb); return verifier.VerifyBuffer(null, false, WriteMailVerify.Verify); }
     public void __init(int _i, FlatBuffers.ByteBuffer _bb) { __p = new FlatBuffers.Table(_i, _bb); }
     public WriteMail __assign(int _i, FlatBuffers.ByteBuffer _bb) { __init(_i, _bb); return this; }
 
