@@ -60,6 +60,7 @@ namespace BackEnd.Tests.Http
             await Db.Execute("UPDATE `character_sync` SET `group` = @group WHERE `uid` = @uid", new { uid, group = 4u });
             Assert.Equal(3u, (await CharacterSyncs().Get(uid))!.Group);
             Assert.Null(await CharacterSyncs().Get(unknown));
+            Assert.Null(await CharacterSyncs().Get(unknown).WaitAsync(TimeSpan.FromSeconds(5)));
         }
 
         [Fact]
