@@ -15,7 +15,6 @@ namespace fb.protocol._internal.request
 	{
 		/// <summary>
 		/// Each request type returns its own fixed code, and no two types in this file share one.
-		/// Values 2, 4, 5 and others in between are not used by any type here.
 		/// </summary>
 		public int ProtocolType => 0;
 
