@@ -25,7 +25,6 @@ public struct nullable_uint : IFlatbufferObject
     return nullable_uint.Endnullable_uint(builder);
   }
 
-  public static void Startnullable_uint(FlatBufferBuilder builder) { builder.StartTable(1); }
   public static void AddValue(FlatBufferBuilder builder, uint value) { builder.AddUint(0, value, 0); }
   public static Offset<nullable.nullable_uint> Endnullable_uint(FlatBufferBuilder builder) {
     int o = builder.EndTable();

@@ -25,7 +25,6 @@ public struct nullable_ushort : IFlatbufferObject
     return nullable_ushort.Endnullable_ushort(builder);
   }
 
-  public static void Startnullable_ushort(FlatBufferBuilder builder) { builder.StartTable(1); }
   public static void AddValue(FlatBufferBuilder builder, ushort value) { builder.AddUshort(0, value, 0); }
   public static Offset<nullable.nullable_ushort> Endnullable_ushort(FlatBufferBuilder builder) {
     int o = builder.EndTable();

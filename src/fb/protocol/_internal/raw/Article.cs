@@ -40,7 +40,6 @@ public struct Article : IFlatbufferObject
     return Article.EndArticle(builder);
   }
 
-  public static void StartArticle(FlatBufferBuilder builder) { builder.StartTable(6); }
   public static void AddId(FlatBufferBuilder builder, uint id) { builder.AddUint(0, id, 0); }
   public static void AddUser(FlatBufferBuilder builder, uint user) { builder.AddUint(1, user, 0); }
   public static void AddUserName(FlatBufferBuilder builder, StringOffset userNameOffset) { builder.AddOffset(2, userNameOffset.Value, 0); }

@@ -37,7 +37,6 @@ public struct ArticleSummary : IFlatbufferObject
     return ArticleSummary.EndArticleSummary(builder);
   }
 
-  public static void StartArticleSummary(FlatBufferBuilder builder) { builder.StartTable(5); }
   public static void AddId(FlatBufferBuilder builder, uint id) { builder.AddUint(0, id, 0); }
   public static void AddUser(FlatBufferBuilder builder, uint user) { builder.AddUint(1, user, 0); }
   public static void AddUserName(FlatBufferBuilder builder, StringOffset userNameOffset) { builder.AddOffset(2, userNameOffset.Value, 0); }

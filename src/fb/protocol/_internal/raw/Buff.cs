@@ -28,7 +28,6 @@ public struct Buff : IFlatbufferObject
     return Buff.EndBuff(builder);
   }
 
-  public static void StartBuff(FlatBufferBuilder builder) { builder.StartTable(2); }
   public static void AddModel(FlatBufferBuilder builder, uint model) { builder.AddUint(0, model, 0); }
   public static void AddTime(FlatBufferBuilder builder, uint time) { builder.AddUint(1, time, 0); }
   public static Offset<fb.protocol._internal.raw.Buff> EndBuff(FlatBufferBuilder builder) {

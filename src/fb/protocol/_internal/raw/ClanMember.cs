@@ -31,7 +31,6 @@ public struct ClanMember : IFlatbufferObject
     return ClanMember.EndClanMember(builder);
   }
 
-  public static void StartClanMember(FlatBufferBuilder builder) { builder.StartTable(3); }
   public static void AddUid(FlatBufferBuilder builder, uint uid) { builder.AddUint(0, uid, 0); }
   public static void AddName(FlatBufferBuilder builder, StringOffset nameOffset) { builder.AddOffset(1, nameOffset.Value, 0); }
   public static void AddPosition(FlatBufferBuilder builder, byte position) { builder.AddByte(2, position, 0); }

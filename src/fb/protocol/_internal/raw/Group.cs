@@ -32,7 +32,6 @@ public struct Group : IFlatbufferObject
     return Group.EndGroup(builder);
   }
 
-  public static void StartGroup(FlatBufferBuilder builder) { builder.StartTable(3); }
   public static void AddId(FlatBufferBuilder builder, uint id) { builder.AddUint(0, id, 0); }
   public static void AddMaster(FlatBufferBuilder builder, StringOffset masterOffset) { builder.AddOffset(1, masterOffset.Value, 0); }
   public static void AddMembers(FlatBufferBuilder builder, VectorOffset membersOffset) { builder.AddOffset(2, membersOffset.Value, 0); }

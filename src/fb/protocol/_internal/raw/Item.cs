@@ -46,7 +46,6 @@ public struct Item : IFlatbufferObject
     return Item.EndItem(builder);
   }
 
-  public static void StartItem(FlatBufferBuilder builder) { builder.StartTable(8); }
   public static void AddUser(FlatBufferBuilder builder, uint user) { builder.AddUint(0, user, 0); }
   public static void AddIndex(FlatBufferBuilder builder, Offset<nullable.nullable_ubyte> indexOffset) { builder.AddOffset(1, indexOffset.Value, 0); }
   public static void AddParts(FlatBufferBuilder builder, Offset<nullable.nullable_ubyte> partsOffset) { builder.AddOffset(2, partsOffset.Value, 0); }

@@ -46,7 +46,6 @@ public struct Mail : IFlatbufferObject
     return Mail.EndMail(builder);
   }
 
-  public static void StartMail(FlatBufferBuilder builder) { builder.StartTable(8); }
   public static void AddId(FlatBufferBuilder builder, ushort id) { builder.AddUshort(0, id, 0); }
   public static void AddUser(FlatBufferBuilder builder, uint user) { builder.AddUint(1, user, 0); }
   public static void AddSender(FlatBufferBuilder builder, uint sender) { builder.AddUint(2, sender, 0); }

@@ -43,7 +43,6 @@ public struct MailSummary : IFlatbufferObject
     return MailSummary.EndMailSummary(builder);
   }
 
-  public static void StartMailSummary(FlatBufferBuilder builder) { builder.StartTable(7); }
   public static void AddId(FlatBufferBuilder builder, ushort id) { builder.AddUshort(0, id, 0); }
   public static void AddUser(FlatBufferBuilder builder, uint user) { builder.AddUint(1, user, 0); }
   public static void AddSender(FlatBufferBuilder builder, uint sender) { builder.AddUint(2, sender, 0); }

@@ -58,7 +58,6 @@ public struct Option : IFlatbufferObject
     return Option.EndOption(builder);
   }
 
-  public static void StartOption(FlatBufferBuilder builder) { builder.StartTable(12); }
   public static void AddUid(FlatBufferBuilder builder, uint uid) { builder.AddUint(0, uid, 0); }
   public static void AddWhisper(FlatBufferBuilder builder, bool whisper) { builder.AddBool(1, whisper, false); }
   public static void AddGroup(FlatBufferBuilder builder, bool group) { builder.AddBool(2, group, false); }

@@ -28,7 +28,6 @@ public struct Position : IFlatbufferObject
     return Position.EndPosition(builder);
   }
 
-  public static void StartPosition(FlatBufferBuilder builder) { builder.StartTable(2); }
   public static void AddX(FlatBufferBuilder builder, ushort x) { builder.AddUshort(0, x, 0); }
   public static void AddY(FlatBufferBuilder builder, ushort y) { builder.AddUshort(1, y, 0); }
   public static Offset<fb.protocol._internal.raw.Position> EndPosition(FlatBufferBuilder builder) {

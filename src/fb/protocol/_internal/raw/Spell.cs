@@ -34,7 +34,6 @@ public struct Spell : IFlatbufferObject
     return Spell.EndSpell(builder);
   }
 
-  public static void StartSpell(FlatBufferBuilder builder) { builder.StartTable(4); }
   public static void AddUser(FlatBufferBuilder builder, uint user) { builder.AddUint(0, user, 0); }
   public static void AddSlot(FlatBufferBuilder builder, byte slot) { builder.AddByte(1, slot, 0); }
   public static void AddModel(FlatBufferBuilder builder, uint model) { builder.AddUint(2, model, 0); }

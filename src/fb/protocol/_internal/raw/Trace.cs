@@ -31,7 +31,6 @@ public struct Trace : IFlatbufferObject
     return Trace.EndTrace(builder);
   }
 
-  public static void StartTrace(FlatBufferBuilder builder) { builder.StartTable(3); }
   public static void AddUser(FlatBufferBuilder builder, uint user) { builder.AddUint(0, user, 0); }
   public static void AddModel(FlatBufferBuilder builder, uint model) { builder.AddUint(1, model, 0); }
   public static void AddText(FlatBufferBuilder builder, StringOffset textOffset) { builder.AddOffset(2, textOffset.Value, 0); }

@@ -34,7 +34,6 @@ public struct ChangePw : IFlatbufferObject
     return ChangePw.EndChangePw(builder);
   }
 
-  public static void StartChangePw(FlatBufferBuilder builder) { builder.StartTable(4); }
   public static void AddUid(FlatBufferBuilder builder, uint uid) { builder.AddUint(0, uid, 0); }
   public static void AddBefore(FlatBufferBuilder builder, StringOffset beforeOffset) { builder.AddOffset(1, beforeOffset.Value, 0); }
   public static void AddAfter(FlatBufferBuilder builder, StringOffset afterOffset) { builder.AddOffset(2, afterOffset.Value, 0); }

@@ -28,7 +28,6 @@ public struct CreateClan : IFlatbufferObject
     return CreateClan.EndCreateClan(builder);
   }
 
-  public static void StartCreateClan(FlatBufferBuilder builder) { builder.StartTable(2); }
   public static void AddMaster(FlatBufferBuilder builder, uint master) { builder.AddUint(0, master, 0); }
   public static void AddName(FlatBufferBuilder builder, StringOffset nameOffset) { builder.AddOffset(1, nameOffset.Value, 0); }
   public static Offset<fb.protocol._internal.request.raw.CreateClan> EndCreateClan(FlatBufferBuilder builder) {

@@ -28,7 +28,6 @@ public struct DeleteArticle : IFlatbufferObject
     return DeleteArticle.EndDeleteArticle(builder);
   }
 
-  public static void StartDeleteArticle(FlatBufferBuilder builder) { builder.StartTable(2); }
   public static void AddId(FlatBufferBuilder builder, uint id) { builder.AddUint(0, id, 0); }
   public static void AddUser(FlatBufferBuilder builder, uint user) { builder.AddUint(1, user, 0); }
   public static Offset<fb.protocol._internal.request.raw.DeleteArticle> EndDeleteArticle(FlatBufferBuilder builder) {

@@ -28,7 +28,6 @@ public struct DeleteMail : IFlatbufferObject
     return DeleteMail.EndDeleteMail(builder);
   }
 
-  public static void StartDeleteMail(FlatBufferBuilder builder) { builder.StartTable(2); }
   public static void AddUser(FlatBufferBuilder builder, uint user) { builder.AddUint(0, user, 0); }
   public static void AddId(FlatBufferBuilder builder, ushort id) { builder.AddUshort(1, id, 0); }
   public static Offset<fb.protocol._internal.request.raw.DeleteMail> EndDeleteMail(FlatBufferBuilder builder) {

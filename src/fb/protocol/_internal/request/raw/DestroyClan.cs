@@ -25,7 +25,6 @@ public struct DestroyClan : IFlatbufferObject
     return DestroyClan.EndDestroyClan(builder);
   }
 
-  public static void StartDestroyClan(FlatBufferBuilder builder) { builder.StartTable(1); }
   public static void AddMaster(FlatBufferBuilder builder, uint master) { builder.AddUint(0, master, 0); }
   public static Offset<fb.protocol._internal.request.raw.DestroyClan> EndDestroyClan(FlatBufferBuilder builder) {
     int o = builder.EndTable();

@@ -28,7 +28,6 @@ public struct EnterGroup : IFlatbufferObject
     return EnterGroup.EndEnterGroup(builder);
   }
 
-  public static void StartEnterGroup(FlatBufferBuilder builder) { builder.StartTable(2); }
   public static void AddMaster(FlatBufferBuilder builder, StringOffset masterOffset) { builder.AddOffset(0, masterOffset.Value, 0); }
   public static void AddMember(FlatBufferBuilder builder, StringOffset memberOffset) { builder.AddOffset(1, memberOffset.Value, 0); }
   public static Offset<fb.protocol._internal.request.raw.EnterGroup> EndEnterGroup(FlatBufferBuilder builder) {

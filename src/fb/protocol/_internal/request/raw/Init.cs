@@ -25,7 +25,6 @@ public struct Init : IFlatbufferObject
     return Init.EndInit(builder);
   }
 
-  public static void StartInit(FlatBufferBuilder builder) { builder.StartTable(1); }
   public static void AddUid(FlatBufferBuilder builder, uint uid) { builder.AddUint(0, uid, 0); }
   public static Offset<fb.protocol._internal.request.raw.Init> EndInit(FlatBufferBuilder builder) {
     int o = builder.EndTable();

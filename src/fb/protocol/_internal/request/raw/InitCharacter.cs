@@ -49,7 +49,6 @@ public struct InitCharacter : IFlatbufferObject
     return InitCharacter.EndInitCharacter(builder);
   }
 
-  public static void StartInitCharacter(FlatBufferBuilder builder) { builder.StartTable(9); }
   public static void AddUid(FlatBufferBuilder builder, uint uid) { builder.AddUint(0, uid, 0); }
   public static void AddName(FlatBufferBuilder builder, StringOffset nameOffset) { builder.AddOffset(1, nameOffset.Value, 0); }
   public static void AddPw(FlatBufferBuilder builder, StringOffset pwOffset) { builder.AddOffset(2, pwOffset.Value, 0); }

@@ -31,7 +31,6 @@ public struct JoinClan : IFlatbufferObject
     return JoinClan.EndJoinClan(builder);
   }
 
-  public static void StartJoinClan(FlatBufferBuilder builder) { builder.StartTable(3); }
   public static void AddHost(FlatBufferBuilder builder, uint host) { builder.AddUint(0, host, 0); }
   public static void AddClan(FlatBufferBuilder builder, uint clan) { builder.AddUint(1, clan, 0); }
   public static void AddUid(FlatBufferBuilder builder, uint uid) { builder.AddUint(2, uid, 0); }

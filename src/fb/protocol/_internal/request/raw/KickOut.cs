@@ -25,7 +25,6 @@ public struct KickOut : IFlatbufferObject
     return KickOut.EndKickOut(builder);
   }
 
-  public static void StartKickOut(FlatBufferBuilder builder) { builder.StartTable(1); }
   public static void AddUid(FlatBufferBuilder builder, uint uid) { builder.AddUint(0, uid, 0); }
   public static Offset<fb.protocol._internal.request.raw.KickOut> EndKickOut(FlatBufferBuilder builder) {
     int o = builder.EndTable();

@@ -25,7 +25,6 @@ public struct LeaveGroup : IFlatbufferObject
     return LeaveGroup.EndLeaveGroup(builder);
   }
 
-  public static void StartLeaveGroup(FlatBufferBuilder builder) { builder.StartTable(1); }
   public static void AddMember(FlatBufferBuilder builder, StringOffset memberOffset) { builder.AddOffset(0, memberOffset.Value, 0); }
   public static Offset<fb.protocol._internal.request.raw.LeaveGroup> EndLeaveGroup(FlatBufferBuilder builder) {
     int o = builder.EndTable();

@@ -25,7 +25,6 @@ public struct Logout : IFlatbufferObject
     return Logout.EndLogout(builder);
   }
 
-  public static void StartLogout(FlatBufferBuilder builder) { builder.StartTable(1); }
   public static void AddName(FlatBufferBuilder builder, StringOffset nameOffset) { builder.AddOffset(0, nameOffset.Value, 0); }
   public static Offset<fb.protocol._internal.request.raw.Logout> EndLogout(FlatBufferBuilder builder) {
     int o = builder.EndTable();

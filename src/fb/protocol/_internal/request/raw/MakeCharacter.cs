@@ -37,7 +37,6 @@ public struct MakeCharacter : IFlatbufferObject
     return MakeCharacter.EndMakeCharacter(builder);
   }
 
-  public static void StartMakeCharacter(FlatBufferBuilder builder) { builder.StartTable(5); }
   public static void AddUid(FlatBufferBuilder builder, uint uid) { builder.AddUint(0, uid, 0); }
   public static void AddHair(FlatBufferBuilder builder, byte hair) { builder.AddByte(1, hair, 0); }
   public static void AddSex(FlatBufferBuilder builder, byte sex) { builder.AddByte(2, sex, 0); }

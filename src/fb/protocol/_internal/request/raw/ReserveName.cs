@@ -25,7 +25,6 @@ public struct ReserveName : IFlatbufferObject
     return ReserveName.EndReserveName(builder);
   }
 
-  public static void StartReserveName(FlatBufferBuilder builder) { builder.StartTable(1); }
   public static void AddName(FlatBufferBuilder builder, StringOffset nameOffset) { builder.AddOffset(0, nameOffset.Value, 0); }
   public static Offset<fb.protocol._internal.request.raw.ReserveName> EndReserveName(FlatBufferBuilder builder) {
     int o = builder.EndTable();

@@ -37,7 +37,6 @@ public struct Save : IFlatbufferObject
     return Save.EndSave(builder);
   }
 
-  public static void StartSave(FlatBufferBuilder builder) { builder.StartTable(4); }
   public static void AddCharacter(FlatBufferBuilder builder, Offset<fb.protocol._internal.raw.Character> characterOffset) { builder.AddOffset(0, characterOffset.Value, 0); }
   public static void AddItems(FlatBufferBuilder builder, VectorOffset itemsOffset) { builder.AddOffset(1, itemsOffset.Value, 0); }
   public static void AddSpells(FlatBufferBuilder builder, VectorOffset spellsOffset) { builder.AddOffset(2, spellsOffset.Value, 0); }

@@ -31,7 +31,6 @@ public struct SetOption : IFlatbufferObject
     return SetOption.EndSetOption(builder);
   }
 
-  public static void StartSetOption(FlatBufferBuilder builder) { builder.StartTable(3); }
   public static void AddUser(FlatBufferBuilder builder, uint user) { builder.AddUint(0, user, 0); }
   public static void AddType(FlatBufferBuilder builder, byte type) { builder.AddByte(1, type, 0); }
   public static void AddEnabled(FlatBufferBuilder builder, bool enabled) { builder.AddBool(2, enabled, false); }

@@ -34,7 +34,6 @@ public struct WriteArticle : IFlatbufferObject
     return WriteArticle.EndWriteArticle(builder);
   }
 
-  public static void StartWriteArticle(FlatBufferBuilder builder) { builder.StartTable(4); }
   public static void AddSection(FlatBufferBuilder builder, ushort section) { builder.AddUshort(0, section, 0); }
   public static void AddUser(FlatBufferBuilder builder, uint user) { builder.AddUint(1, user, 0); }
   public static void AddTitle(FlatBufferBuilder builder, StringOffset titleOffset) { builder.AddOffset(2, titleOffset.Value, 0); }

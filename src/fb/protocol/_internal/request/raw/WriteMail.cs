@@ -37,7 +37,6 @@ public struct WriteMail : IFlatbufferObject
     return WriteMail.EndWriteMail(builder);
   }
 
-  public static void StartWriteMail(FlatBufferBuilder builder) { builder.StartTable(5); }
   public static void AddSender(FlatBufferBuilder builder, uint sender) { builder.AddUint(0, sender, 0); }
   public static void AddUser(FlatBufferBuilder builder, StringOffset userOffset) { builder.AddOffset(1, userOffset.Value, 0); }
   public static void AddTitle(FlatBufferBuilder builder, StringOffset titleOffset) { builder.AddOffset(2, titleOffset.Value, 0); }

@@ -28,7 +28,6 @@ public struct Authenticate : IFlatbufferObject
     return Authenticate.EndAuthenticate(builder);
   }
 
-  public static void StartAuthenticate(FlatBufferBuilder builder) { builder.StartTable(2); }
   public static void AddMap(FlatBufferBuilder builder, uint map) { builder.AddUint(0, map, 0); }
   public static void AddErrorCode(FlatBufferBuilder builder, uint errorCode) { builder.AddUint(1, errorCode, 0); }
   public static Offset<fb.protocol._internal.response.raw.Authenticate> EndAuthenticate(FlatBufferBuilder builder) {

@@ -34,7 +34,6 @@ public struct Broadcast : IFlatbufferObject
     return Broadcast.EndBroadcast(builder);
   }
 
-  public static void StartBroadcast(FlatBufferBuilder builder) { builder.StartTable(4); }
   public static void AddHost(FlatBufferBuilder builder, uint host) { builder.AddUint(0, host, 0); }
   public static void AddMessage(FlatBufferBuilder builder, StringOffset messageOffset) { builder.AddOffset(1, messageOffset.Value, 0); }
   public static void AddType(FlatBufferBuilder builder, byte type) { builder.AddByte(2, type, 0); }

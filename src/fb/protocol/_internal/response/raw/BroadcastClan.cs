@@ -37,7 +37,6 @@ public struct BroadcastClan : IFlatbufferObject
     return BroadcastClan.EndBroadcastClan(builder);
   }
 
-  public static void StartBroadcastClan(FlatBufferBuilder builder) { builder.StartTable(5); }
   public static void AddHost(FlatBufferBuilder builder, uint host) { builder.AddUint(0, host, 0); }
   public static void AddClan(FlatBufferBuilder builder, uint clan) { builder.AddUint(1, clan, 0); }
   public static void AddMessage(FlatBufferBuilder builder, StringOffset messageOffset) { builder.AddOffset(2, messageOffset.Value, 0); }

@@ -37,7 +37,6 @@ public struct BroadcastGroup : IFlatbufferObject
     return BroadcastGroup.EndBroadcastGroup(builder);
   }
 
-  public static void StartBroadcastGroup(FlatBufferBuilder builder) { builder.StartTable(5); }
   public static void AddHost(FlatBufferBuilder builder, uint host) { builder.AddUint(0, host, 0); }
   public static void AddGroup(FlatBufferBuilder builder, uint group) { builder.AddUint(1, group, 0); }
   public static void AddMessage(FlatBufferBuilder builder, StringOffset messageOffset) { builder.AddOffset(2, messageOffset.Value, 0); }

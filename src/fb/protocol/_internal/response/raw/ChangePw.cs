@@ -25,7 +25,6 @@ public struct ChangePw : IFlatbufferObject
     return ChangePw.EndChangePw(builder);
   }
 
-  public static void StartChangePw(FlatBufferBuilder builder) { builder.StartTable(1); }
   public static void AddErrorCode(FlatBufferBuilder builder, uint errorCode) { builder.AddUint(0, errorCode, 0); }
   public static Offset<fb.protocol._internal.response.raw.ChangePw> EndChangePw(FlatBufferBuilder builder) {
     int o = builder.EndTable();

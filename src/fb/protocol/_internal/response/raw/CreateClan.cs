@@ -32,7 +32,6 @@ public struct CreateClan : IFlatbufferObject
     return CreateClan.EndCreateClan(builder);
   }
 
-  public static void StartCreateClan(FlatBufferBuilder builder) { builder.StartTable(3); }
   public static void AddClan(FlatBufferBuilder builder, Offset<fb.protocol._internal.raw.Clan> clanOffset) { builder.AddOffset(0, clanOffset.Value, 0); }
   public static void AddMembers(FlatBufferBuilder builder, VectorOffset membersOffset) { builder.AddOffset(1, membersOffset.Value, 0); }
   public static void AddError(FlatBufferBuilder builder, uint error) { builder.AddUint(2, error, 0); }

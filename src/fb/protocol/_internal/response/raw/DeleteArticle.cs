@@ -25,7 +25,6 @@ public struct DeleteArticle : IFlatbufferObject
     return DeleteArticle.EndDeleteArticle(builder);
   }
 
-  public static void StartDeleteArticle(FlatBufferBuilder builder) { builder.StartTable(1); }
   public static void AddResult(FlatBufferBuilder builder, int result) { builder.AddInt(0, result, 0); }
   public static Offset<fb.protocol._internal.response.raw.DeleteArticle> EndDeleteArticle(FlatBufferBuilder builder) {
     int o = builder.EndTable();

@@ -28,7 +28,6 @@ public struct DeleteMail : IFlatbufferObject
     return DeleteMail.EndDeleteMail(builder);
   }
 
-  public static void StartDeleteMail(FlatBufferBuilder builder) { builder.StartTable(2); }
   public static void AddUnread(FlatBufferBuilder builder, uint unread) { builder.AddUint(0, unread, 0); }
   public static void AddError(FlatBufferBuilder builder, uint error) { builder.AddUint(1, error, 0); }
   public static Offset<fb.protocol._internal.response.raw.DeleteMail> EndDeleteMail(FlatBufferBuilder builder) {

@@ -25,7 +25,6 @@ public struct DestroyClan : IFlatbufferObject
     return DestroyClan.EndDestroyClan(builder);
   }
 
-  public static void StartDestroyClan(FlatBufferBuilder builder) { builder.StartTable(1); }
   public static void AddError(FlatBufferBuilder builder, uint error) { builder.AddUint(0, error, 0); }
   public static Offset<fb.protocol._internal.response.raw.DestroyClan> EndDestroyClan(FlatBufferBuilder builder) {
     int o = builder.EndTable();

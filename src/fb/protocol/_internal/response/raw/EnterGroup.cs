@@ -37,7 +37,6 @@ public struct EnterGroup : IFlatbufferObject
     return EnterGroup.EndEnterGroup(builder);
   }
 
-  public static void StartEnterGroup(FlatBufferBuilder builder) { builder.StartTable(5); }
   public static void AddGroup(FlatBufferBuilder builder, Offset<fb.protocol._internal.raw.Group> groupOffset) { builder.AddOffset(0, groupOffset.Value, 0); }
   public static void AddMember(FlatBufferBuilder builder, StringOffset memberOffset) { builder.AddOffset(1, memberOffset.Value, 0); }
   public static void AddAction(FlatBufferBuilder builder, fb.protocol._internal.raw.GroupAction action) { builder.AddSbyte(2, (sbyte)action, 0); }

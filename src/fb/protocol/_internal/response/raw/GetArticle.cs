@@ -31,7 +31,6 @@ public struct GetArticle : IFlatbufferObject
     return GetArticle.EndGetArticle(builder);
   }
 
-  public static void StartGetArticle(FlatBufferBuilder builder) { builder.StartTable(3); }
   public static void AddArticle(FlatBufferBuilder builder, Offset<fb.protocol._internal.raw.Article> articleOffset) { builder.AddOffset(0, articleOffset.Value, 0); }
   public static void AddNext(FlatBufferBuilder builder, bool next) { builder.AddBool(1, next, false); }
   public static void AddSuccess(FlatBufferBuilder builder, bool success) { builder.AddBool(2, success, false); }

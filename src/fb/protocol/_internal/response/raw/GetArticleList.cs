@@ -26,7 +26,6 @@ public struct GetArticleList : IFlatbufferObject
     return GetArticleList.EndGetArticleList(builder);
   }
 
-  public static void StartGetArticleList(FlatBufferBuilder builder) { builder.StartTable(1); }
   public static void AddSummaryList(FlatBufferBuilder builder, VectorOffset summaryListOffset) { builder.AddOffset(0, summaryListOffset.Value, 0); }
   public static Offset<fb.protocol._internal.response.raw.GetArticleList> EndGetArticleList(FlatBufferBuilder builder) {
     int o = builder.EndTable();

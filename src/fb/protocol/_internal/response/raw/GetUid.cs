@@ -28,7 +28,6 @@ public struct GetUid : IFlatbufferObject
     return GetUid.EndGetUid(builder);
   }
 
-  public static void StartGetUid(FlatBufferBuilder builder) { builder.StartTable(2); }
   public static void AddUid(FlatBufferBuilder builder, uint uid) { builder.AddUint(0, uid, 0); }
   public static void AddSuccess(FlatBufferBuilder builder, bool success) { builder.AddBool(1, success, false); }
   public static Offset<fb.protocol._internal.response.raw.GetUid> EndGetUid(FlatBufferBuilder builder) {

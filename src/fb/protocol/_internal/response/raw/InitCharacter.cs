@@ -25,7 +25,6 @@ public struct InitCharacter : IFlatbufferObject
     return InitCharacter.EndInitCharacter(builder);
   }
 
-  public static void StartInitCharacter(FlatBufferBuilder builder) { builder.StartTable(1); }
   public static void AddSuccess(FlatBufferBuilder builder, bool success) { builder.AddBool(0, success, false); }
   public static Offset<fb.protocol._internal.response.raw.InitCharacter> EndInitCharacter(FlatBufferBuilder builder) {
     int o = builder.EndTable();

@@ -34,7 +34,6 @@ public struct JoinClan : IFlatbufferObject
     return JoinClan.EndJoinClan(builder);
   }
 
-  public static void StartJoinClan(FlatBufferBuilder builder) { builder.StartTable(4); }
   public static void AddHost(FlatBufferBuilder builder, uint host) { builder.AddUint(0, host, 0); }
   public static void AddClan(FlatBufferBuilder builder, uint clan) { builder.AddUint(1, clan, 0); }
   public static void AddMember(FlatBufferBuilder builder, Offset<fb.protocol._internal.raw.ClanMember> memberOffset) { builder.AddOffset(2, memberOffset.Value, 0); }

@@ -28,7 +28,6 @@ public struct KickOut : IFlatbufferObject
     return KickOut.EndKickOut(builder);
   }
 
-  public static void StartKickOut(FlatBufferBuilder builder) { builder.StartTable(2); }
   public static void AddUid(FlatBufferBuilder builder, uint uid) { builder.AddUint(0, uid, 0); }
   public static void AddName(FlatBufferBuilder builder, StringOffset nameOffset) { builder.AddOffset(1, nameOffset.Value, 0); }
   public static Offset<fb.protocol._internal.response.raw.KickOut> EndKickOut(FlatBufferBuilder builder) {

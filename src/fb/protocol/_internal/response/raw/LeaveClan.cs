@@ -40,7 +40,6 @@ public struct LeaveClan : IFlatbufferObject
     return LeaveClan.EndLeaveClan(builder);
   }
 
-  public static void StartLeaveClan(FlatBufferBuilder builder) { builder.StartTable(6); }
   public static void AddHost(FlatBufferBuilder builder, uint host) { builder.AddUint(0, host, 0); }
   public static void AddClan(FlatBufferBuilder builder, uint clan) { builder.AddUint(1, clan, 0); }
   public static void AddUid(FlatBufferBuilder builder, uint uid) { builder.AddUint(2, uid, 0); }

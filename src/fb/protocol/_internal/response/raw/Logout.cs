@@ -25,7 +25,6 @@ public struct Logout : IFlatbufferObject
     return Logout.EndLogout(builder);
   }
 
-  public static void StartLogout(FlatBufferBuilder builder) { builder.StartTable(1); }
   public static void AddSuccess(FlatBufferBuilder builder, bool success) { builder.AddBool(0, success, false); }
   public static Offset<fb.protocol._internal.response.raw.Logout> EndLogout(FlatBufferBuilder builder) {
     int o = builder.EndTable();

@@ -25,7 +25,6 @@ public struct MakeCharacter : IFlatbufferObject
     return MakeCharacter.EndMakeCharacter(builder);
   }
 
-  public static void StartMakeCharacter(FlatBufferBuilder builder) { builder.StartTable(1); }
   public static void AddSuccess(FlatBufferBuilder builder, bool success) { builder.AddBool(0, success, false); }
   public static Offset<fb.protocol._internal.response.raw.MakeCharacter> EndMakeCharacter(FlatBufferBuilder builder) {
     int o = builder.EndTable();

@@ -28,7 +28,6 @@ public struct ReserveName : IFlatbufferObject
     return ReserveName.EndReserveName(builder);
   }
 
-  public static void StartReserveName(FlatBufferBuilder builder) { builder.StartTable(2); }
   public static void AddUid(FlatBufferBuilder builder, uint uid) { builder.AddUint(0, uid, 0); }
   public static void AddSuccess(FlatBufferBuilder builder, bool success) { builder.AddBool(1, success, false); }
   public static Offset<fb.protocol._internal.response.raw.ReserveName> EndReserveName(FlatBufferBuilder builder) {

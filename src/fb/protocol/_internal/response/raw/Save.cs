@@ -25,7 +25,6 @@ public struct Save : IFlatbufferObject
     return Save.EndSave(builder);
   }
 
-  public static void StartSave(FlatBufferBuilder builder) { builder.StartTable(1); }
   public static void AddSuccess(FlatBufferBuilder builder, bool success) { builder.AddBool(0, success, false); }
   public static Offset<fb.protocol._internal.response.raw.Save> EndSave(FlatBufferBuilder builder) {
     int o = builder.EndTable();

@@ -34,7 +34,6 @@ public struct SetClanTitle : IFlatbufferObject
     return SetClanTitle.EndSetClanTitle(builder);
   }
 
-  public static void StartSetClanTitle(FlatBufferBuilder builder) { builder.StartTable(4); }
   public static void AddHost(FlatBufferBuilder builder, uint host) { builder.AddUint(0, host, 0); }
   public static void AddClan(FlatBufferBuilder builder, uint clan) { builder.AddUint(1, clan, 0); }
   public static void AddTitle(FlatBufferBuilder builder, StringOffset titleOffset) { builder.AddOffset(2, titleOffset.Value, 0); }

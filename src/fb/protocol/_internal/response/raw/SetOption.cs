@@ -25,7 +25,6 @@ public struct SetOption : IFlatbufferObject
     return SetOption.EndSetOption(builder);
   }
 
-  public static void StartSetOption(FlatBufferBuilder builder) { builder.StartTable(1); }
   public static void AddSuccess(FlatBufferBuilder builder, bool success) { builder.AddBool(0, success, false); }
   public static Offset<fb.protocol._internal.response.raw.SetOption> EndSetOption(FlatBufferBuilder builder) {
     int o = builder.EndTable();

@@ -37,7 +37,6 @@ public struct Whisper : IFlatbufferObject
     return Whisper.EndWhisper(builder);
   }
 
-  public static void StartWhisper(FlatBufferBuilder builder) { builder.StartTable(5); }
   public static void AddFrom(FlatBufferBuilder builder, StringOffset fromOffset) { builder.AddOffset(0, fromOffset.Value, 0); }
   public static void AddTo(FlatBufferBuilder builder, StringOffset toOffset) { builder.AddOffset(1, toOffset.Value, 0); }
   public static void AddMessage(FlatBufferBuilder builder, StringOffset messageOffset) { builder.AddOffset(2, messageOffset.Value, 0); }

@@ -25,7 +25,6 @@ public struct WriteArticle : IFlatbufferObject
     return WriteArticle.EndWriteArticle(builder);
   }
 
-  public static void StartWriteArticle(FlatBufferBuilder builder) { builder.StartTable(1); }
   public static void AddSuccess(FlatBufferBuilder builder, bool success) { builder.AddBool(0, success, false); }
   public static Offset<fb.protocol._internal.response.raw.WriteArticle> EndWriteArticle(FlatBufferBuilder builder) {
     int o = builder.EndTable();
