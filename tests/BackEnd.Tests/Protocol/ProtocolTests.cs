@@ -66,6 +66,17 @@ public class ProtocolTests
     }
 
     [Fact]
+    public void GroupMembersKeepTheirOrder()
+    {
+        var members = new List<string> { "first", "second", "third" };
+        var group = new fb.protocol._internal.Group { Id = 1, Master = "first", Members = members };
+
+        Assert.Equal(members, fb.protocol._internal.Group.Deserialize(group.Serialize()).Members);
+        var response = new Response.GetGroup { Group = group };
+        Assert.Equal(members, Response.GetGroup.Deserialize(response.Serialize()).Group.Members);
+    }
+
+    [Fact]
     public void RouterGivesTheClassOfEachCode()
     {
         foreach (FlatBufferProtocolType code in Enum.GetValues(typeof(FlatBufferProtocolType)))
