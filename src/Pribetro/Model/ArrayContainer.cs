@@ -30,7 +30,7 @@ namespace Pribetro.Model
         /// </summary>
         public override void Load(string json) {
 
-	        foreach (var token in (JArray)JArray.Parse(json))
+	        foreach (var token in JArray.Parse(json))
 	        {
 		        var obj = Hook.Build?.Invoke(token) ?? token.ToObject<T>();
 		        

@@ -37,7 +37,7 @@ namespace Pribetro.Model
         /// </summary>
         public override void Load(string json)
         {
-            foreach (var (key, token) in (JObject)JObject.Parse(json))
+            foreach (var (key, token) in JObject.Parse(json))
             {
                 var value = Hook.Build?.Invoke(token) ?? token.ToObject<V>();
                 
