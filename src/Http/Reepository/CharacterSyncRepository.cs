@@ -19,11 +19,10 @@ namespace Http.Reepository
 
         public async Task<CharacterSync?> Get(uint uid)
         {
-            var value = await Get(new CharacterSyncKey
+            return await Get(new CharacterSyncKey
             {
                 Uid = uid,
                 });
-            return value;
         }
 
         /// <summary>
@@ -42,8 +41,7 @@ namespace Http.Reepository
         /// </summary>
         protected override string OnUpsert(CharacterSync value)
         {
-            var upsert = $"INSERT INTO `character_sync` (\r\n    `uid`,\r\n    `group`,\r\n    `clan`,\r\n    `deleted`,\r\n    `created_date`,\r\n    `updated_date`)\r\nVALUES (\r\n    {value.Uid.Escape()},\r\n    {value.Group.Escape()},\r\n    {value.Clan.Escape()},\r\n    {value.Deleted.Escape()},\r\n    {value.CreatedDate.Escape()},\r\n    {value.UpdatedDate.Escape()})\r\nON DUPLICATE KEY UPDATE \r\n    `group`=VALUES(`group`),\r\n    `clan`=VALUES(`clan`),\r\n    `deleted`=VALUES(`deleted`),\r\n    `updated_date`=VALUES(`updated_date`);";
-            return upsert;
+            return $"INSERT INTO `character_sync` (\r\n    `uid`,\r\n    `group`,\r\n    `clan`,\r\n    `deleted`,\r\n    `created_date`,\r\n    `updated_date`)\r\nVALUES (\r\n    {value.Uid.Escape()},\r\n    {value.Group.Escape()},\r\n    {value.Clan.Escape()},\r\n    {value.Deleted.Escape()},\r\n    {value.CreatedDate.Escape()},\r\n    {value.UpdatedDate.Escape()})\r\nON DUPLICATE KEY UPDATE \r\n    `group`=VALUES(`group`),\r\n    `clan`=VALUES(`clan`),\r\n    `deleted`=VALUES(`deleted`),\r\n    `updated_date`=VALUES(`updated_date`);";
         }
     }
 }

@@ -19,11 +19,10 @@ namespace Http.Reepository
 
         public async Task<Clan?> Get(uint id)
         {
-            var value = await Get(new ClanKey
+            return await Get(new ClanKey
             {
                 Id = id,
                 });
-            return value;
         }
 
         /// <summary>
@@ -41,8 +40,7 @@ namespace Http.Reepository
         /// </summary>
         protected override string OnUpsert(Clan value)
         {
-            var upsert = $"INSERT INTO `clan` (\r\n    `id`,\r\n    `name`,\r\n    `title`,\r\n    `deleted`,\r\n    `created_date`,\r\n    `updated_date`)\r\nVALUES (\r\n    {value.Id.Escape()},\r\n    {value.Name.Escape()},\r\n    {value.Title.Escape()},\r\n    {value.Deleted.Escape()},\r\n    {value.CreatedDate.Escape()},\r\n    {value.UpdatedDate.Escape()})\r\nON DUPLICATE KEY UPDATE \r\n    `name`=VALUES(`name`),\r\n    `title`=VALUES(`title`),\r\n    `deleted`=VALUES(`deleted`),\r\n    `updated_date`=VALUES(`updated_date`);";
-            return upsert;
+            return $"INSERT INTO `clan` (\r\n    `id`,\r\n    `name`,\r\n    `title`,\r\n    `deleted`,\r\n    `created_date`,\r\n    `updated_date`)\r\nVALUES (\r\n    {value.Id.Escape()},\r\n    {value.Name.Escape()},\r\n    {value.Title.Escape()},\r\n    {value.Deleted.Escape()},\r\n    {value.CreatedDate.Escape()},\r\n    {value.UpdatedDate.Escape()})\r\nON DUPLICATE KEY UPDATE \r\n    `name`=VALUES(`name`),\r\n    `title`=VALUES(`title`),\r\n    `deleted`=VALUES(`deleted`),\r\n    `updated_date`=VALUES(`updated_date`);";
         }
     }
 }
