@@ -8,7 +8,7 @@ namespace fb.protocol._internal.request
         /// <summary>
         /// プロトコルタイプを返却する。
         /// </summary>
-        public int ProtocolType => 26;
+        public int ProtocolType => (int)FlatBufferProtocolType.SetClanTitle;
 
         /// <summary>
         /// ホストIDを設定、取得する。

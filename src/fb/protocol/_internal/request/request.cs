@@ -16,7 +16,7 @@ namespace fb.protocol._internal.request
 		/// <summary>
 		/// Each request type returns its own fixed code, and no two types in this file share one.
 		/// </summary>
-		public int ProtocolType => 0;
+		public int ProtocolType => (int)FlatBufferProtocolType.Shutdown;
 
 		public Shutdown() { }
 		/// <summary>
@@ -53,7 +53,7 @@ namespace fb.protocol._internal.request
 
 	public class Login : Google.FlatBuffers.IFlatBufferEx
 	{
-		public int ProtocolType => 1;
+		public int ProtocolType => (int)FlatBufferProtocolType.Login;
 		public uint Uid { get; set; }
 		public string Name { get; set; } = String.Empty;
 		public byte Host { get; set; }
@@ -85,7 +85,7 @@ namespace fb.protocol._internal.request
 
 	public class Transfer : Google.FlatBuffers.IFlatBufferEx
 	{
-		public int ProtocolType => 3;
+		public int ProtocolType => (int)FlatBufferProtocolType.Transfer;
 		public Service Service { get; set; }
 		public byte Id { get; set; }
 		public String Name { get; set; }
@@ -119,7 +119,7 @@ namespace fb.protocol._internal.request
 
 	public class Account : Google.FlatBuffers.IFlatBufferEx
 	{
-		public int ProtocolType => 6;
+		public int ProtocolType => (int)FlatBufferProtocolType.Account;
 		public uint Uid { get; set; }
 
 		public Account() { }
@@ -145,7 +145,7 @@ namespace fb.protocol._internal.request
 
 	public class Init : Google.FlatBuffers.IFlatBufferEx
 	{
-		public int ProtocolType => 10;
+		public int ProtocolType => (int)FlatBufferProtocolType.Init;
 		public uint Uid { get; set; }
 
 		public Init() { }
@@ -171,7 +171,7 @@ namespace fb.protocol._internal.request
 
 	public class Save : Google.FlatBuffers.IFlatBufferEx
 	{
-		public int ProtocolType => 13;
+		public int ProtocolType => (int)FlatBufferProtocolType.Save;
 		public _internal.Character Character { get; set; } = new _internal.Character();
 		public List<_internal.Item> Items { get; set; } = new List<_internal.Item>();
 		public List<_internal.Spell> Spells { get; set; } = new List<_internal.Spell>();
@@ -212,7 +212,7 @@ namespace fb.protocol._internal.request
 
 	public class WriteMail : Google.FlatBuffers.IFlatBufferEx
 	{
-		public int ProtocolType => 16;
+		public int ProtocolType => (int)FlatBufferProtocolType.WriteMail;
 		public uint Sender { get; set; }
 		public uint Host { get; set; }
 		public string User { get; set; } = String.Empty;
@@ -248,7 +248,7 @@ namespace fb.protocol._internal.request
 
 	public class DeleteMail : Google.FlatBuffers.IFlatBufferEx
 	{
-		public int ProtocolType => 17;
+		public int ProtocolType => (int)FlatBufferProtocolType.DeleteMail;
 		public uint User { get; set; }
 		/// <summary>
 		/// Id is a ushort, so mail ids are limited to the range 0 to 65535.
@@ -279,7 +279,7 @@ namespace fb.protocol._internal.request
 
 	public class SetOption : Google.FlatBuffers.IFlatBufferEx
 	{
-		public int ProtocolType => 18;
+		public int ProtocolType => (int)FlatBufferProtocolType.SetOption;
 		public uint User { get; set; }
 		public byte Type { get; set; }
 		public bool Enabled { get; set; }
@@ -309,7 +309,7 @@ namespace fb.protocol._internal.request
 
 	public class BroadcastGroup : Google.FlatBuffers.IFlatBufferEx
 	{
-		public int ProtocolType => 20;
+		public int ProtocolType => (int)FlatBufferProtocolType.BroadcastGroup;
 		public uint Host { get; set; }
 		public uint Group { get; set; }
 		public byte Type { get; set; }
@@ -342,7 +342,7 @@ namespace fb.protocol._internal.request
 
 	public class DestroyClan : Google.FlatBuffers.IFlatBufferEx
 	{
-		public int ProtocolType => 23;
+		public int ProtocolType => (int)FlatBufferProtocolType.DestroyClan;
 		public uint Master { get; set; }
 
 		public DestroyClan() { }
@@ -368,7 +368,7 @@ namespace fb.protocol._internal.request
 
 	public class JoinClan : Google.FlatBuffers.IFlatBufferEx
 	{
-		public int ProtocolType => 24;
+		public int ProtocolType => (int)FlatBufferProtocolType.JoinClan;
 		public uint Host { get; set; }
 		public uint Clan { get; set; }
 		public uint Uid { get; set; }
@@ -398,7 +398,7 @@ namespace fb.protocol._internal.request
 
 	public class LeaveClan : Google.FlatBuffers.IFlatBufferEx
 	{
-		public int ProtocolType => 25;
+		public int ProtocolType => (int)FlatBufferProtocolType.LeaveClan;
 		public uint Host { get; set; }
 		public uint Clan { get; set; }
 		public string Name { get; set; } = String.Empty;
@@ -435,7 +435,7 @@ namespace fb.protocol._internal.request
 
 	public class Logout : Google.FlatBuffers.IFlatBufferEx
 	{
-		public int ProtocolType => 2;
+		public int ProtocolType => (int)FlatBufferProtocolType.Logout;
 		public string Name { get; set; } = String.Empty;
 
 		public Logout() { }
@@ -461,7 +461,7 @@ namespace fb.protocol._internal.request
 
 	public class Whisper : Google.FlatBuffers.IFlatBufferEx
 	{
-		public int ProtocolType => 4;
+		public int ProtocolType => (int)FlatBufferProtocolType.Whisper;
 		public string From { get; set; } = String.Empty;
 		public string To { get; set; } = String.Empty;
 		public string Message { get; set; } = String.Empty;
@@ -491,7 +491,7 @@ namespace fb.protocol._internal.request
 
 	public class KickOut : Google.FlatBuffers.IFlatBufferEx
 	{
-		public int ProtocolType => 5;
+		public int ProtocolType => (int)FlatBufferProtocolType.KickOut;
 		public uint Uid { get; set; }
 
 		public KickOut() { }
@@ -517,7 +517,7 @@ namespace fb.protocol._internal.request
 
 	public class ChangePw : Google.FlatBuffers.IFlatBufferEx
 	{
-		public int ProtocolType => 7;
+		public int ProtocolType => (int)FlatBufferProtocolType.ChangePw;
 		public uint Uid { get; set; }
 		public string Before { get; set; } = String.Empty;
 		public string After { get; set; } = String.Empty;
@@ -549,7 +549,7 @@ namespace fb.protocol._internal.request
 
 	public class InitCharacter : Google.FlatBuffers.IFlatBufferEx
 	{
-		public int ProtocolType => 8;
+		public int ProtocolType => (int)FlatBufferProtocolType.InitCharacter;
 		public uint Uid { get; set; }
 		public string Name { get; set; } = String.Empty;
 		public string Pw { get; set; } = String.Empty;
@@ -591,7 +591,7 @@ namespace fb.protocol._internal.request
 
 	public class Authenticate : Google.FlatBuffers.IFlatBufferEx
 	{
-		public int ProtocolType => 9;
+		public int ProtocolType => (int)FlatBufferProtocolType.Authenticate;
 		public uint Uid { get; set; }
 		public string Pw { get; set; } = String.Empty;
 
@@ -619,7 +619,7 @@ namespace fb.protocol._internal.request
 
 	public class MakeCharacter : Google.FlatBuffers.IFlatBufferEx
 	{
-		public int ProtocolType => 11;
+		public int ProtocolType => (int)FlatBufferProtocolType.MakeCharacter;
 		public uint Uid { get; set; }
 		public byte Hair { get; set; }
 		public byte Sex { get; set; }
@@ -653,7 +653,7 @@ namespace fb.protocol._internal.request
 
 	public class ReserveName : Google.FlatBuffers.IFlatBufferEx
 	{
-		public int ProtocolType => 12;
+		public int ProtocolType => (int)FlatBufferProtocolType.ReserveName;
 		public string Name { get; set; } = String.Empty;
 
 		public ReserveName() { }
@@ -679,7 +679,7 @@ namespace fb.protocol._internal.request
 
 	public class WriteArticle : Google.FlatBuffers.IFlatBufferEx
 	{
-		public int ProtocolType => 14;
+		public int ProtocolType => (int)FlatBufferProtocolType.WriteArticle;
 		public ushort Section { get; set; }
 		public uint User { get; set; }
 		public string Title { get; set; } = String.Empty;
@@ -711,7 +711,7 @@ namespace fb.protocol._internal.request
 
 	public class DeleteArticle : Google.FlatBuffers.IFlatBufferEx
 	{
-		public int ProtocolType => 15;
+		public int ProtocolType => (int)FlatBufferProtocolType.DeleteArticle;
 		public uint Id { get; set; }
 		public uint User { get; set; }
 
@@ -739,7 +739,7 @@ namespace fb.protocol._internal.request
 
 	public class EnterGroup : Google.FlatBuffers.IFlatBufferEx
 	{
-		public int ProtocolType => 19;
+		public int ProtocolType => (int)FlatBufferProtocolType.EnterGroup;
 		public string Master { get; set; } = String.Empty;
 		public string Member { get; set; } = String.Empty;
 
@@ -767,7 +767,7 @@ namespace fb.protocol._internal.request
 
 	public class LeaveGroup : Google.FlatBuffers.IFlatBufferEx
 	{
-		public int ProtocolType => 21;
+		public int ProtocolType => (int)FlatBufferProtocolType.LeaveGroup;
 		public string Member { get; set; } = String.Empty;
 
 		public LeaveGroup() { }
@@ -793,7 +793,7 @@ namespace fb.protocol._internal.request
 
 	public class CreateClan : Google.FlatBuffers.IFlatBufferEx
 	{
-		public int ProtocolType => 22;
+		public int ProtocolType => (int)FlatBufferProtocolType.CreateClan;
 		public uint Master { get; set; }
 		public string Name { get; set; } = String.Empty;
 
